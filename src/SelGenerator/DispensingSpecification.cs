@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using BranoFen.Windows.AllProject.Utility;
-using BranoFen.Windows.MotionEditLanguage;
 
 namespace BranoFen.Windows.SelGenerator
 {

@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using BranoFen.Windows.AllProject;
-using BranoFen.Windows.AllProject.FileInfoTransfer;
 using BranoFen.Windows.AllProject.Utility;
-using BranoFen.Windows.SelGenerator.xsd.D3;
-using BranoFen.Windows.SelGenerator.xsd.D4;
 
 namespace BranoFen.Windows.SelGenerator
 {

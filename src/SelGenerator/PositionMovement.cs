@@ -3,12 +3,6 @@ using System.Collections.Generic;
 using BranoFen.Windows.AllProject;
 using BranoFen.Windows.AllProject.Utility;
 using BranoFen.Windows.SelGenerator.Sel;
-using Common;
-using InterfaceControllerCommon;
-using BranoFen.Windows.SelGenerator.IoStatusSimulation;
-using FileInfoTrans;
-using VRCInterfaceMSEL;
-using SELTeachingModeInfo;
 
 
 namespace BranoFen.Windows.SelGenerator {

@@ -10,12 +10,6 @@ namespace BranoFen.Windows.SelGenerator {
     private partial class SelDataFuncSoldering : SelDataFuncBase {
       /// <summary>Provides methods that generates a subroutine program to put a position into a waiting state.</summary>
       private partial class GenerateSubProgramPositionSoldering : SelDataFuncBase.GenerateSubProgramPositionBase {
-        #region Access to variables that cannot be directly accessed
-        /// <summary>Specified number.</summary>
-        private SpecifiedNumberSoldering specifiedNumber;
-
-        #endregion
-
         #region Methods that generate the Sel program respectively
         /// <summary>Inserts the code to end-program-resume error monitoring wait.</summary>
         /// <param name="stepList">Add a Step data to specified list.</param>

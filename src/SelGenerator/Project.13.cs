@@ -1,8 +1,8 @@
 namespace BranoFen.Windows.SelGenerator
 {
     using BranoFen.Windows.SelGenerator.Sel;
-    using BranoFen.Windows.SelGenerator.SolderingSpecification.SolderingErrorMonitoring;
-    using BranoFen.Windows.SelGenerator.SolderingSpecification;
+    using static BranoFen.Windows.SelGenerator.SolderingSpecification.SolderingErrorMonitoring;
+    using static BranoFen.Windows.SelGenerator.SolderingSpecification;
     using System.Collections.Generic;
     using System.Drawing;
     using System.Runtime.CompilerServices;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using BranoFen.Windows.SelGenerator.Properties;
 using BranoFen.Windows.SelGenerator.Sel;
-using BranoFen.Windows.SelGenerator.SelFile;
 
 namespace BranoFen.Windows.SelGenerator
 {

@@ -2,12 +2,7 @@ using System;
 using System.Collections.Generic;
 using BranoFen.Windows.SelGenerator.Action;
 using BranoFen.Windows.SelGenerator.Properties;
-using BranoFen.Windows.SelGenerator.Simulation;
-using BranoFen.Windows.MessageViewer;
 using BranoFen.Windows.AllProject.Utility;
-using BranoFen.Windows.AllProject.Message;
-using BranoFen.Windows.SelGenerator.ConvertCsvToWav;
-using MeiDrawing;
 
 namespace BranoFen.Windows.SelGenerator
 {

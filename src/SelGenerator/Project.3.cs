@@ -3,11 +3,9 @@ using System.Xml.Schema;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Diagnostics;
-using BranoFen.FileInfoTrans;
 using BranoFen.Windows;
 using BranoFen.Windows.AllProject.Utility;
 using BranoFen.Windows.SelGenerator.Action;
-using BranoFen.Windows.SelGenerator.DispensingSpecification;
 using BranoFen.Windows.SelGenerator.Shape;
 using BranoFen.Windows.SelGenerator.Sel;
 

@@ -4,9 +4,6 @@ using System.Resources;
 using System.Reflection.Emit;
 #region UsingStatement
 
-using BranoFen.Windows.AllProject.Data;
-using BranoFen.Windows.AllProject.Instruction;
-using BranoFen.Windows.AllProject.Language;
 using BranoFen.Windows.AllProject.OpenGL;
 using BranoFen.Windows.AllProject.Utility;
 using BranoFen.Windows.SelGenerator.Action;

@@ -2,19 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using BranoFen.Windows.SelGenerator.FileBackup;
-using BranoFen.Windows.SelGenerator.AppSetting;
 using BranoFen.Windows.SelGenerator.Action;
-using BranoFen.Windows.SelGenerator.Enum;
 using BranoFen.Windows.SelGenerator.Sel;
-using BranoFen.Windows.SelGenerator.FileOperation;
-using BranoFen.Windows.SelGenerator.Subroutine;
 using BranoFen.Windows.SelGenerator.Properties;
-using BranoFen.Windows.SelGenerator.Input;
-using BranoFen.Windows.SelGenerator.Output;
-using BranoFen.Windows.SelGenerator.ErrorInformation;
-using IncCommPkg;
-using BranoFen.Windows.SelGenerator.MyCardIdentification;
 
 namespace BranoFen.Windows.SelGenerator {
     /// <summary>

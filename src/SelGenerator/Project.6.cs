@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using BranoFen.Windows.AllProject.OpenGL;
-using BranoFen.Windows.SelGenerator.Error;
 using BranoFen.Windows.SelGenerator.Sel;
 
 namespace BranoFen.Windows.SelGenerator

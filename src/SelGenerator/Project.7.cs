@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using BranoFen.ErrorMessage;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using VRCCommon;
-using BranoFen.FileInfoTrans;
 using System.Linq;
 using BranoFen.Windows.SelGenerator.Sel;
 

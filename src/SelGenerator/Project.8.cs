@@ -4,12 +4,7 @@ using System.Windows.Forms;
 using System.Xml.Schema;
 using System.Security.AccessControl;
 using System.Security.Principal;
-using BranoFen.Windows.SelGenerator.Position;
 using BranoFen.Windows.SelGenerator.Sel;
-using BranoFen.Windows.SelGenerator.Spel;
-using BranoFen.Windows.SelGenerator.ScrewTightening;
-using BranoFen.Windows.SelGenerator.StepEndPosition;
-using SupplyLabel;
 
 namespace BranoFen.Windows.SelGenerator
 {

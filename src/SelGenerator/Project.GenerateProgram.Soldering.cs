@@ -4,7 +4,6 @@ using BranoFen.Windows.SelGenerator;
 using BranoFen.Windows.SelGenerator.Sel;
 using BranoFen.Windows.AllProject;
 using BranoFen.Windows.AllProject.Utility;
-using BranoFen.Windows.AllProject.VRCMachine;
 
 namespace BranoFen.Windows.SelGenerator
 {

@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Vrc.Common;
-using BranoFen.Windows.SelGenerator.SolderingSpecification;
-using BranoFen.Windows.SelGenerator.MainLanguageResource;
 using BranoFen.Windows.SelGenerator.Sel;
 
 namespace BranoFen.Windows.SelGenerator

@@ -4,7 +4,6 @@ using System.Linq;
 
 namespace BranoFen.Windows.SelGenerator
 {
-    using Action = BranoFen.Windows.SelGenerator.Action;
     // Project class.
 
     public partial class Project

@@ -7,16 +7,9 @@ using System.Xml.XPath;
 using System.ComponentModel;
 using BranoFen.Windows.AllProject;
 using BranoFen.Windows.AllProject.Utility;
-using BranoFen.Windows.AllProject.Errors;
-using BranoFen.AbstractMotionController.Motion;
-using BranoFen.AbstractMotionController.Motion.ActuatorModel;
-using BranoFen.Windows.Controls;
 using BranoFen.Windows.SelGenerator.Action;
 using BranoFen.Windows.SelGenerator.Sel;
 using BranoFen.Windows.SelGenerator.Properties;
-using BranoFen.Windows.SelGenerator.Tools;
-using BranoFen.Windows.SelGenerator.Errors;
-using BranoFen.Windows.SelGenerator.ControllerInformationLib;
 
 namespace BranoFen.Windows.SelGenerator
 {

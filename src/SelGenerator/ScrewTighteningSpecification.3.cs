@@ -6,18 +6,8 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using BranoFen.Windows.AllProject;
 using BranoFen.Windows.AllProject.Utility;
-using VRCCommonInterface;
-using VRInterfaceTTA.Generator;
-using SelGenKenso = VRInterfaceMSEL.kenso.Generator;
-using XYZCoords = System.Collections.Generic.Dictionary<SELCntrErrorMessage.CntrErrorMessageCode.MessageCode, SybeDor.Realworld.VRC.CommonComp.Position.XYZCoord>;
-using AxisPos = System.Collections.Generic.Dictionary<SELCntrErrorMessage.CntrErrorMessageCode.MessageCode, double>;
-using PtStatusList = System.Collections.Generic.List<VRCCommonInterface.ValueFrom1DToLoad>;
+using Utility = BranoFen.Windows.AllProject.Utility;
 using System.Linq.Expressions;
-using SybeDor.Realworld.VRC.CommonComp.Position;
-using BranoFen.FENROREX.VersionControl;
-using SelGenKensoForCalc = VRInterfaceMSEL.kenso.GeneratorForCalc;
-using SELMO.kenso;
-using SELMO.DataAccessor;
 
 namespace BranoFen.Windows.SelGenerator
 {

@@ -2,13 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using BranoFen.VRC0606;
 using BranoFen.Windows.AllProject;
-using BranoFen.Windows.AllProject.PresenterEntity;
 using BranoFen.Windows.AllProject.Utility;
-using BranoFen.Windows.Message;
 using BranoFen.Windows.SelGenerator.Action;
-using BranoFen.Windows.SelGenerator.Pattern;
 using BranoFen.Windows.SelGenerator.Sel;
 
 namespace BranoFen.Windows.SelGenerator

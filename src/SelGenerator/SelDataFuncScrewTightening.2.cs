@@ -1,15 +1,11 @@
 using System;
 using System.Collections.Generic;
-using BranoFen.ErrorMessageInformation;
-using BranoFen.FileInfoTransaction;
-using BranoFen.Windows.SelGenerator.Utility;
 using BranoFen.Windows.SelGenerator.Action;
-using BranoFen.Windows.SelGenerator.ScrewTighteningSpecification;
+using static BranoFen.Windows.SelGenerator.ScrewTighteningSpecification;
 using BranoFen.Windows.SelGenerator.Sel;
 using BranoFen.Windows.SelGenerator.Shape;
 using BranoFen.Windows.AllProject.Utility;
 using BranoFen.Windows.SelGenerator.Properties;
-using ErrorMessage = BranoFen.ErrorMessageInformation.ErrorMessage;
 
 namespace BranoFen.Windows.SelGenerator
 {

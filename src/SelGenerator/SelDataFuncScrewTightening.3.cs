@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using BranoFen.Windows.SelGenerator.Sel;
-using SelGenSoldering;
 
 namespace BranoFen.Windows.SelGenerator
 {

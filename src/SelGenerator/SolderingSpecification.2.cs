@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Xml;
 using BranoFen.Windows.AllProject;
+using Utility = BranoFen.Windows.AllProject.Utility;
 
 namespace BranoFen.Windows.SelGenerator
 {

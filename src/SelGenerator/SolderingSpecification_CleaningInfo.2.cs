@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using BranoFen.Windows.AllProject.Controls;
-using BranoFen.Windows.AllProject.MyDesigner;
-using BranoFen.Windows.AllProject.SEL;
 using BranoFen.Windows.AllProject.Utility;
-using BranoFen.Windows.SelGenerator.Extensions;
 
 namespace BranoFen.Windows.SelGenerator
 {

@@ -9,7 +9,6 @@ using BranoFen.Windows.AllProject.Utility;
 using BranoFen.Windows.AllProject.OpenGL;
 using BranoFen.Windows.SelGenerator.Properties;
 using BranoFen.Windows.SelGenerator;
-using SELCntrErrorMessage;
 
 using GL = BranoFen.Windows.AllProject.OpenGL.OpenGl32;
 

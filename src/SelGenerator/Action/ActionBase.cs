@@ -5,8 +5,8 @@ using BranoFen.Windows.AllProject.Utility;
 using BranoFen.Windows.SelGenerator.Action;
 using BranoFen.Windows.SelGenerator.Shape;
 using BranoFen.Windows.SelGenerator.Sel;
-using ProperyProducer;
 using BranoFen.Windows.SelGenerator.Properties;
+using Point = System.Drawing.Point;
 
 namespace BranoFen.Windows.SelGenerator.Action
 {

@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 
-using ActionType = BranoFen.Windows.SelGenerator.Sel.CommandData.ActionType;
 using PositionData = BranoFen.Windows.SelGenerator.Sel.PositionData;
 using Vector2 = BranoFen.Windows.AllProject.Utility.Vector2;
 using Vector3 = BranoFen.Windows.AllProject.Utility.Vector3;

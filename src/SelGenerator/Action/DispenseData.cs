@@ -1,5 +1,4 @@
 using BranoFen.Windows.AllProject.Utility;
-using BranoFen.Windows.SelGenerator.Project.Utility;
 using System;
 using System.Collections.Generic;
 

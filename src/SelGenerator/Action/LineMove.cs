@@ -1,7 +1,7 @@
 #region Using
 
 
-using ActionType = BranoFen.Windows.SelGenerator.Sel.CommandData.ActionType;
+using ActionType = BranoFen.Windows.SelGenerator.Action.ActionType;
 using PositionData = BranoFen.Windows.SelGenerator.Sel.PositionData;
 using Vector2 = BranoFen.Windows.AllProject.Utility.Vector2;
 using Vector3 = BranoFen.Windows.AllProject.Utility.Vector3;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using BranoFen.Windows.AllProject.Utility;
-using BranoFen.Windows.SelGenerator.Jump;
 using BranoFen.Windows.SelGenerator.Sel;
 using BranoFen.Windows.SelGenerator.Shape;
 

@@ -4,6 +4,7 @@ using System.Drawing;
 using BranoFen.Windows.AllProject.Utility;
 using BranoFen.Windows.SelGenerator.Sel;
 using BranoFen.Windows.SelGenerator.Shape;
+using Point = BranoFen.Windows.SelGenerator.Shape.Point;
 
 namespace BranoFen.Windows.SelGenerator.Action
 {

@@ -5,7 +5,6 @@ using System.Linq;
 using BranoFen.Windows.AllProject.Utility;
 using System.Diagnostics;
 using BranoFen.Windows.SelGenerator.Properties;
-using BranoFen.Windows.SelGenerator.Project.Utility;
 using BranoFen.Windows.SelGenerator.Action;
 
 namespace BranoFen.Windows.SelGenerator.Action

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using BranoFen.Windows.AllProject.Utility;
-using BranoFen.Windows.SelGenerator.Jump;
 using BranoFen.Windows.SelGenerator.Sel;
 using BranoFen.Windows.SelGenerator.Shape;
+using Rectangle = BranoFen.Windows.SelGenerator.Shape.Rectangle;
 
 namespace BranoFen.Windows.SelGenerator.Action
 {

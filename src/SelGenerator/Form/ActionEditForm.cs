@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using BranoFen.Windows.AllProject;
 using BranoFen.Windows.AllProject.Utility;
-using BranoFen.Windows.Interface;
 using BranoFen.Windows.SelGenerator.Action;
 using BranoFen.Windows.SelGenerator.Form;
 using BranoFen.Windows.SelGenerator.Properties;

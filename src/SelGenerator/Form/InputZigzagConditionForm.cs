@@ -349,15 +349,15 @@ namespace BranoFen.Windows.SelGenerator.Form
             this.labelEndX = new System.Windows.Forms.Label();
             this.labelEndY = new System.Windows.Forms.Label();
             this.labelStartX = new System.Windows.Forms.Label();
-            this.numericTextBoxStartX = new BranoFen.Windows.SelGenerator.Form.NumericTextBox();
+            this.numericTextBoxStartX = new BranoFen.Windows.SelGenerator.NumericTextBox();
             this.labelPitch = new System.Windows.Forms.Label();
             this.labelStartXmm = new System.Windows.Forms.Label();
             this.labelStartY = new System.Windows.Forms.Label();
-            this.numericTextBoxStartY = new BranoFen.Windows.SelGenerator.Form.NumericTextBox();
+            this.numericTextBoxStartY = new BranoFen.Windows.SelGenerator.NumericTextBox();
             this.labelEndYmm = new System.Windows.Forms.Label();
-            this.numericTextBoxEndY = new BranoFen.Windows.SelGenerator.Form.NumericTextBox();
+            this.numericTextBoxEndY = new BranoFen.Windows.SelGenerator.NumericTextBox();
             this.labelStartYmm = new System.Windows.Forms.Label();
-            this.numericTextBoxEndX = new BranoFen.Windows.SelGenerator.Form.NumericTextBox();
+            this.numericTextBoxEndX = new BranoFen.Windows.SelGenerator.NumericTextBox();
             this.labelEndTitle = new System.Windows.Forms.Label();
             this.labelEndXmm = new System.Windows.Forms.Label();
             this.labelDirection = new System.Windows.Forms.Label();
@@ -365,7 +365,7 @@ namespace BranoFen.Windows.SelGenerator.Form
             this.radioButtonDirectionY = new System.Windows.Forms.RadioButton();
             this.radioButtonDirectionX = new System.Windows.Forms.RadioButton();
             this.labelPitchmm = new System.Windows.Forms.Label();
-            this.numericTextBoxPitch = new BranoFen.Windows.SelGenerator.Form.NumericTextBox();
+            this.numericTextBoxPitch = new BranoFen.Windows.SelGenerator.NumericTextBox();
             this.buttonOk = new System.Windows.Forms.Button();
             this.buttonCancel = new System.Windows.Forms.Button();
             this.tableLayoutPanelAll.SuspendLayout();

@@ -41,7 +41,7 @@ namespace BranoFen.Windows.SelGenerator.Form
       this.radioButtonStart = new System.Windows.Forms.RadioButton();
       this.tableLayoutPanelBasis = new System.Windows.Forms.TableLayoutPanel();
       this.labelBasis = new System.Windows.Forms.Label();
-      this.numericTextBoxBasis = new BranoFen.Windows.SelGenerator.Form.NumericTextBox();
+      this.numericTextBoxBasis = new BranoFen.Windows.SelGenerator.NumericTextBox();
       this.labelBasisUnit = new System.Windows.Forms.Label();
       this.groupBoxBasis.SuspendLayout();
       this.groupBoxBasisPosition.SuspendLayout();

@@ -12,6 +12,8 @@ using BranoFen.Windows.SelGenerator.Properties;
 using BranoFen.Windows.SelGenerator.Sel;
 using BranoFen.Windows.SelGenerator.Shape;
 using BranoFen.Windows.SelGenerator.Viewer;
+using Point = System.Drawing.Point;
+using Rectangle = System.Drawing.Rectangle;
 
 namespace BranoFen.Windows.SelGenerator.Form
 {

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using BranoFen.Windows.SelGenerator;
-using VRCCommonInterface;
-using BranoFen.VRCInterface.Components;
 
 namespace BranoFen.Windows.SelGenerator.Form
 {

@@ -1,17 +1,11 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using BranoFen.Windows.SelGenerator.DataSetting;
-using BranoFen.Windows.SelGenerator.IO;
 using BranoFen.Windows.AllProject.Utility;
 using BranoFen.Windows.SelGenerator.Properties;
 using System.Threading;
-using BranoFen.Windows.SelGenerator.ProductionSystem;
 using BranoFen.Windows.AllProject;
-using BranoFen.Windows.SelGenerator.Controller;
-using BranoFen.Windows.AllProject.FileTransWin;
 
-using SELCntrErrorMessage;
 using System.IO.Ports;
 
 

@@ -4,19 +4,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using BranoFen.Windows.AllProject.Forms.Project ;
 using BranoFen.Windows.AllProject.Utility;
-using BranoFen.Windows.AllProject.Utility.DebugHelper;
-using BranoFen.Windows.AllProject.Utility.GUIHelper;
-using BranoFen.Windows.AllProject.Utility.ProjectReadWrite;
-using BranoFen.Windows.SelGenerator.Define ;
-using BranoFen.Windows.SelGenerator.Project;
-using BranoFen.Windows.SelGenerator.Project.SelProgram ;
-using BranoFen.Windows.SelGenerator.Project.SelProgram.SelCommand;
-using BranoFen.Windows.SelGenerator.Resource ;
-using BranoFen.Windows.SelGenerator.ResourceSet.Resource;
 using BranoFen.Windows.SelGenerator.Form;
-using ExecutableCommandHelpForm = BranoFen.Windows.SelGenerator.Form.ExecutableCommandHelpForm;
 
 #endregion // Using Directives
 

@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using BranoFen.Windows.SelGenerator.Cntrl;
-using BranoFen.Windows.SelGenerator.Data.Model.PackableModel;
-using BranoFen.Windows.SelGenerator.SelPackage;
 namespace BranoFen.Windows.SelGenerator.Form
 {
     public partial class ProjectPropertyForm : System.Windows.Forms.Form

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using BranoFen.Windows.SelGenerator.Model;
 
 namespace BranoFen.Windows.SelGenerator.Form
 {

@@ -3,18 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using BranoFen.Windows.MseLib;
-using BranoFen.Windows.AllProject.ConditionSetSpecial;
-using BranoFen.Windows.AllProject.Controller;
-using BranoFen.Windows.AllProject.FileInfo;
-using BranoFen.Windows.AllProject.FileInfoExtends;
-using BranoFen.Windows.AllProject.InputControl;
-using BranoFen.Windows.AllProject.ToolList;
 using BranoFen.Windows.AllProject.Utility;
-using BranoFen.Windows.AllProject.Validate;
-using BranoFen.Windows.AllProject.BoundsTable;
-using BranoFen.Windows.FenrorexTalk.CommInfo;
-using BranoFen.Windows.FenrorexTalk.ErrorMessage;
 
 namespace BranoFen.Windows.SelGenerator.Form
 {

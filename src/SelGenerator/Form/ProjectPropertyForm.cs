@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows.Forms;
-using SelGeneratorCommon = BranoFen.Windows.SelGenerator.Common;
-using BranoFen.Windows.SelGenerator.Common;
-using BranoFen.Windows.SelGenerator.Drawing;
 
 namespace BranoFen.Windows.SelGenerator.Form
 {
@@ -110,17 +107,17 @@ namespace BranoFen.Windows.SelGenerator.Form
         /// <summary>
         /// フィーダー情報リスト(編集前バックアップ)
         /// </summary>
-        private List<BranoFen.Windows.SelGenerator.Common.ScrewTighteningSpecification.FeederInfo> m_feederInfoListCopy = null;
+        private List<BranoFen.Windows.SelGenerator.ScrewTighteningSpecification.FeederInfo> m_feederInfoListCopy = null;
         
         /// <summary>
         /// 廃棄ネジ箇所情報リスト(編集前バックアップ)
         /// </summary>
-        private List<BranoFen.Windows.SelGenerator.Common.ScrewTighteningSpecification.DiscardScrewInfo> m_discardScrewInfoListCopy = null;
+        private List<BranoFen.Windows.SelGenerator.ScrewTighteningSpecification.DiscardScrewInfo> m_discardScrewInfoListCopy = null;
         
         /// <summary>
         /// 締付条件情報リスト(編集前バックアップ)
         /// </summary>
-        private List<BranoFen.Windows.SelGenerator.Common.ScrewTighteningSpecification.ConditionInfo> m_conditionInfoListCopy = null;
+        private List<BranoFen.Windows.SelGenerator.ScrewTighteningSpecification.ConditionInfo> m_conditionInfoListCopy = null;
         
         /// <summary>
         /// ドライバ起動信号タイプ

@@ -1,4 +1,3 @@
-using BranoFen.Windows.SelGenerator.Data;
 using System;
 using System.Windows.Forms;
 namespace BranoFen.Windows.SelGenerator.Form

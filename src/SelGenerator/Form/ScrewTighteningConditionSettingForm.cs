@@ -5,7 +5,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using BranoFen.Windows.AllProject.Utility;
-using ScrewTighteningSpecification;
+using static BranoFen.Windows.SelGenerator.ScrewTighteningSpecification;
 
 namespace BranoFen.Windows.SelGenerator.Form {
 	/// <summary>

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using BranoFen.Windows.AllProject.Utility;
 using BranoFen.Windows.SelGenerator.Properties;
-using SolderingSpecification;
 
 namespace BranoFen.Windows.SelGenerator.Form
 {

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using BranoFen.Windows.AllProject.Utility;
 using BranoFen.Windows.SelGenerator.Properties;
-using SolderingSpecification;
+using static BranoFen.Windows.SelGenerator.SolderingSpecification;
 
 namespace BranoFen.Windows.SelGenerator.Form
 {

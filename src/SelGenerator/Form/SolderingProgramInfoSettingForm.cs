@@ -372,7 +372,7 @@ namespace BranoFen.Windows.SelGenerator.Form
       this.labelProgramSelectionSignalOutput = new System.Windows.Forms.Label();
       this.checkBoxB15 = new System.Windows.Forms.CheckBox();
       this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-      this.numericTextBoxProgramNumber = new BranoFen.Windows.SelGenerator.Form.NumericTextBox();
+      this.numericTextBoxProgramNumber = new BranoFen.Windows.SelGenerator.NumericTextBox();
       this.panel2 = new System.Windows.Forms.Panel();
       this.buttonCheckBoxBinaryCodedProgramNumberSet = new System.Windows.Forms.Button();
       this.buttonCheckBoxAllOn = new System.Windows.Forms.Button();
@@ -396,7 +396,7 @@ namespace BranoFen.Windows.SelGenerator.Form
       this.checkBoxB2 = new System.Windows.Forms.CheckBox();
       this.checkBoxB1 = new System.Windows.Forms.CheckBox();
       this.checkBoxB0 = new System.Windows.Forms.CheckBox();
-      this.maxByteLengthTextBoxProgramName = new BranoFen.Windows.SelGenerator.Form.MaxByteLengthTextBox();
+      this.maxByteLengthTextBoxProgramName = new BranoFen.Windows.SelGenerator.MaxByteLengthTextBox();
       this.tableLayoutPanel1.SuspendLayout();
       this.panel2.SuspendLayout();
       this.panel3.SuspendLayout();
@@ -645,7 +645,7 @@ namespace BranoFen.Windows.SelGenerator.Form
     /// </summary>
     private System.ComponentModel.IContainer components;
     private System.Windows.Forms.Label labelProgramNumber;
-    private BranoFen.Windows.SelGenerator.Form.NumericTextBox numericTextBoxProgramNumber;
+    private BranoFen.Windows.SelGenerator.NumericTextBox numericTextBoxProgramNumber;
     private System.Windows.Forms.Label labelProgramName;
     private System.Windows.Forms.Label labelProgramSelectionSignalOutput;
     private System.Windows.Forms.CheckBox checkBoxB15;
@@ -673,7 +673,7 @@ namespace BranoFen.Windows.SelGenerator.Form
     private System.Windows.Forms.Button buttonCancel;
     private System.Windows.Forms.Button buttonOk;
     private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
-    private BranoFen.Windows.SelGenerator.Form.MaxByteLengthTextBox maxByteLengthTextBoxProgramName;
+    private BranoFen.Windows.SelGenerator.MaxByteLengthTextBox maxByteLengthTextBoxProgramName;
 
     #endregion
   }

@@ -212,10 +212,10 @@ namespace BranoFen.Windows.SelGenerator.Form
             this.groupBoxDistance = new System.Windows.Forms.GroupBox();
             this.tableLayoutPanelDistance = new System.Windows.Forms.TableLayoutPanel();
             this.labelDistanceYUnit = new System.Windows.Forms.Label();
-            this.numericTextBoxDistanceY = new BranoFen.Windows.SelGenerator.Form.NumericTextBox();
+            this.numericTextBoxDistanceY = new BranoFen.Windows.SelGenerator.NumericTextBox();
             this.labelDistanceX = new System.Windows.Forms.Label();
             this.labelDistanceY = new System.Windows.Forms.Label();
-            this.numericTextBoxDistanceX = new BranoFen.Windows.SelGenerator.Form.NumericTextBox();
+            this.numericTextBoxDistanceX = new BranoFen.Windows.SelGenerator.NumericTextBox();
             this.labelDistanceXUnit = new System.Windows.Forms.Label();
             this.buttonOk = new System.Windows.Forms.Button();
             this.buttonCancel = new System.Windows.Forms.Button();

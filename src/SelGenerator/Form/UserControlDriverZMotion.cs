@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 using BranoFen.Windows.AllProject.Utility;
 using BranoFen.Windows.SelGenerator.Properties;
-using BranoFen.Windows.SelGenerator.ScrewTighteningSpecification;
+using static BranoFen.Windows.SelGenerator.ScrewTighteningSpecification;
 
 namespace BranoFen.Windows.SelGenerator.Form
 {

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
-using ScrewTighteningSpecification;
+using static BranoFen.Windows.SelGenerator.ScrewTighteningSpecification;
 
 namespace BranoFen.Windows.SelGenerator.Form
 {

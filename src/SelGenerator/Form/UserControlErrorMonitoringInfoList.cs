@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
-using SolderingSpecification;
+using static BranoFen.Windows.SelGenerator.SolderingSpecification;
 
 namespace BranoFen.Windows.SelGenerator.Form
 {

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using BranoFen.Windows.AllProject.Utility;
 using BranoFen.Windows.SelGenerator.Properties;
-using ScrewTighteningSpecification;
+using static BranoFen.Windows.SelGenerator.ScrewTighteningSpecification;
 
 namespace BranoFen.Windows.SelGenerator.Form {
     /// <summary>

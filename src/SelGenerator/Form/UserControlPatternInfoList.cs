@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using BranoFen.Windows.AllProject.Utility;
-using DispensingSpecification;
+using static BranoFen.Windows.SelGenerator.DispensingSpecification;
 using System.Collections.Generic;
 using System.Text;
 using System.ComponentModel;

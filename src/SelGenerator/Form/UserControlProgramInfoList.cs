@@ -1,6 +1,6 @@
 using BranoFen.Windows.AllProject.Utility;
 using BranoFen.Windows.SelGenerator.Properties;
-using SolderingSpecification;
+using static BranoFen.Windows.SelGenerator.SolderingSpecification;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

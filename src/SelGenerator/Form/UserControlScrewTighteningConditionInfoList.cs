@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using BranoFen.Windows.AllProject.Utility;
 using BranoFen.Windows.SelGenerator.Properties;
-using ScrewTighteningSpecification;
+using static BranoFen.Windows.SelGenerator.ScrewTighteningSpecification;
 
 namespace BranoFen.Windows.SelGenerator.Form {
     /// <summary>

@@ -2,7 +2,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
 {
     using BranoFen.Windows.AllProject.Utility;
     using BranoFen.Windows.SelGenerator.Action;
-    using BranoFen.Windows.SelGenerator.Project;
+    using static BranoFen.Windows.SelGenerator.Project;
     using System;
     using System.Collections.Generic;
     using System.Collections.ObjectModel;

@@ -3,7 +3,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
     using System.Collections.Generic;
     using System.Windows.Forms;
     using BranoFen.Windows.AllProject.Utility;
-    using BranoFen.Windows.SelGenerator.Project;
+    using static BranoFen.Windows.SelGenerator.Project;
 
     /// <summary>
     /// データ1行分を表現するクラス
