@@ -318,7 +318,7 @@ namespace BranoFen.Windows.SelGenerator
             (
                 0,
                 9999,
-                nullValuePermission: true
+                nullable: true
             );
 
 

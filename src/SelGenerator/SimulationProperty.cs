@@ -1134,16 +1134,16 @@ namespace BranoFen.Windows.SelGenerator
                     AvailableDispType[0]);
 
                 public static AttrInt SpecificPortFlagNumber = new AttrInt(
-                    min: 0,
-                max: 7599,
+                    minValue: 0,
+                maxValue: 7599,
                 defaultValue: null,
-                enabled: true);
+                nullable: true);
 
                 public static AttrInt VelFluctuationBaseVel = new AttrInt(
-                    min: 0,
-                max: 9999,
+                    minValue: 0,
+                maxValue: 9999,
                 defaultValue: 0,
-                enabled: false);
+                nullable: false);
             }
 
             private enum HierarchyProperties
@@ -1235,10 +1235,10 @@ namespace BranoFen.Windows.SelGenerator
             private static class Attribute
             {
                 public static AttrInt Value = new AttrInt(
-                    min: 50,
-                max: 300,
+                    minValue: 50,
+                maxValue: 300,
                 defaultValue: 100,
-                enabled: false);
+                nullable: false);
             }
 
             private enum HierarchyProperties
@@ -1258,112 +1258,112 @@ namespace BranoFen.Windows.SelGenerator
             /// The default of 0x03 sets bits 0 and 1, meaning the first two axes.
             /// </summary>
             public static AttrInt PatternAxis = new AttrInt(
-                min: 0,
-            max: 255,
+                minValue: 0,
+            maxValue: 255,
             defaultValue: 0x03);
 
             public static AttrInt AccelerationMax = new AttrInt(
-                min: 1,
-            max: 999,
+                minValue: 1,
+            maxValue: 999,
             defaultValue: 100);
 
             public static AttrInt DecelerationMax = new AttrInt(
-                min: 1,
-            max: 999,
+                minValue: 1,
+            maxValue: 999,
             defaultValue: 100);
 
             public static AttrInt DirectionMove = new AttrInt(
-                min: 0,
-            max: 1,
+                minValue: 0,
+            maxValue: 1,
             defaultValue: 1,
-            enabled: true);
+            nullable: true);
 
             public static AttrInt SoftLimitPlus = new AttrInt(
-                min: -99999999,
-            max: 99999999,
+                minValue: -99999999,
+            maxValue: 99999999,
             defaultValue: 50000,
-            enabled: true);
+            nullable: true);
 
             public static AttrInt SoftLimitMinus = new AttrInt(
-                min: -99999999,
-            max: 99999999,
+                minValue: -99999999,
+            maxValue: 99999999,
             defaultValue: 0,
-            enabled: true);
+            nullable: true);
 
             public static AttrInt VelocityMaxEachAxis = new AttrInt(
-                min: 1,
-            max: 3000,
+                minValue: 1,
+            maxValue: 3000,
             defaultValue: 800,
-                enabled: true
+                nullable: true
             );
             
             public static AttrInt ResolutionEncoder = new AttrInt(
-                min: 0,
-            max: 99999999,
+                minValue: 0,
+            maxValue: 99999999,
             defaultValue: 0x0320,
-            enabled: true);
+            nullable: true);
 
             public static AttrInt RatioDivisionEncoder = new AttrInt(
-                min: -7,
-            max: 7,
+                minValue: -7,
+            maxValue: 7,
             defaultValue: 0,
-            enabled: true);
+            nullable: true);
             /// <summary>
             /// The per-type ratio limits, 0 for Normal and 2..5 for High, are the same ranges as
             /// the rows of TableResolutionRelatedParameter.
             /// </summary>
             public static AttrInt RatioDivisionEncoderNormal = new AttrInt(
-                min: 0,
-            max: 0,
+                minValue: 0,
+            maxValue: 0,
             defaultValue: null,
-            enabled: true);
+            nullable: true);
             public static AttrInt RatioDivisionEncoderHigh = new AttrInt(
-                min: 2,
-            max: 5,
+                minValue: 2,
+            maxValue: 5,
             defaultValue: null,
-            enabled: true);
+            nullable: true);
 
             public static AttrInt AdjustmentLengthMeasurement = new AttrInt(
-                min: -99999999,
-            max: 99999999,
+                minValue: -99999999,
+            maxValue: 99999999,
             defaultValue: 0,
-            enabled: true);
+            nullable: true);
 
             public static AttrInt LeadScrew = new AttrInt(
-                min: 1,
-            max: 99999999,
+                minValue: 1,
+            maxValue: 99999999,
             defaultValue: 16000,
-            enabled: true);
+            nullable: true);
 
             public static AttrInt NumeratorGearRatio = new AttrInt(
-                min: 1,
-            max: 99999999,
+                minValue: 1,
+            maxValue: 99999999,
             defaultValue: 15,
-            enabled: true);
+            nullable: true);
 
             public static AttrInt DenominatorGearRatio = new AttrInt(
-                min: 1,
-            max: 99999999,
+                minValue: 1,
+            maxValue: 99999999,
             defaultValue: 10,
-            enabled: true);
+            nullable: true);
 
             public static AttrInt PositionGain = new AttrInt(
-                min: 1,
-            max: 9999,
+                minValue: 1,
+            maxValue: 9999,
             defaultValue: 50,
-            enabled: true);
+            nullable: true);
 
             public static AttrInt ModeRotation = new AttrInt(
-                min: 0,
-            max: 5,
+                minValue: 0,
+            maxValue: 5,
             defaultValue: 0,
-            enabled: true);
+            nullable: true);
 
             public static AttrInt ControlShortCut = new AttrInt(
-                min: 0,
-            max: 5,
+                minValue: 0,
+            maxValue: 5,
             defaultValue: 0,
-            enabled: true);
+            nullable: true);
         }
         #endregion
 
@@ -1376,6 +1376,17 @@ namespace BranoFen.Windows.SelGenerator
         {
             Linear = 0,
             Rotary = 1,
+        }
+
+        /// <summary>
+        /// Axis index, in the bit order of the axis pattern (X, Y, Z, R)
+        /// </summary>
+        private enum ElementAxis
+        {
+            X = 0,
+            Y = 1,
+            Z = 2,
+            R = 3,
         }
 
         /// <summary>

@@ -70,7 +70,7 @@ namespace BranoFen.Windows.SelGenerator
 			(
 				0,
 				9999,
-				nullValuePermission: true
+				nullable: true
 			);
 
 			/// <summary>
@@ -219,10 +219,10 @@ namespace BranoFen.Windows.SelGenerator
 				/// </summary>
 				public static DoubleAttribute RelativeX = new DoubleAttribute
 				(
-					minimum: -99999.999,
-					maximum:  99999.999,
+					minValue: -99999.999,
+					maxValue:  99999.999,
 					defaultValue: 0.0,
-					nullValuePermission: true
+					nullable: true
 				);
 
 				/// <summary>
@@ -230,10 +230,10 @@ namespace BranoFen.Windows.SelGenerator
 				/// </summary>
 				public static DoubleAttribute RelativeY = new DoubleAttribute
 				(
-					minimum: -99999.999,
-					maximum:  99999.999,
+					minValue: -99999.999,
+					maxValue:  99999.999,
 					defaultValue: 0.0,
-					nullValuePermission: true
+					nullable: true
 				);
 
 				/// <summary>
@@ -241,10 +241,10 @@ namespace BranoFen.Windows.SelGenerator
 				/// </summary>
 				public static DoubleAttribute RelativeZ = new DoubleAttribute
 				(
-					minimum: -99999.999,
-					maximum:  99999.999,
+					minValue: -99999.999,
+					maxValue:  99999.999,
 					defaultValue: 0.0,
-					nullValuePermission: true
+					nullable: true
 				);
 
 				/// <summary>
@@ -252,10 +252,10 @@ namespace BranoFen.Windows.SelGenerator
 				/// </summary>
 				public static DoubleAttribute RelativeR = new DoubleAttribute
 				(
-					minimum: -99999.999,
-					maximum:  99999.999,
+					minValue: -99999.999,
+					maxValue:  99999.999,
 					defaultValue: 0.0,
-					nullValuePermission: true
+					nullable: true
 				);
 
 				/// <summary>
@@ -263,10 +263,10 @@ namespace BranoFen.Windows.SelGenerator
 				/// </summary>
 				public static IntAttribute Velocity = new IntAttribute
 				(
-					minimum: 1,
-					maximum: 9999,
+					minValue: 1,
+					maxValue: 9999,
 					defaultValue: 30,
-					nullValuePermission: true
+					nullable: true
 				);
 
 				/// <summary>
@@ -274,10 +274,10 @@ namespace BranoFen.Windows.SelGenerator
 				/// </summary>
 				public static DoubleAttribute Acceleration = new DoubleAttribute
 				(
-					minimum: 0.01,
-					maximum: 9.99,
+					minValue: 0.01,
+					maxValue: 9.99,
 					defaultValue: 0.3,
-					nullValuePermission: true
+					nullable: true
 				);
 
 				/// <summary>
@@ -285,10 +285,10 @@ namespace BranoFen.Windows.SelGenerator
 				/// </summary>
 				public static DoubleAttribute Deceleration = new DoubleAttribute
 				(
-					minimum: 0.01,
-					maximum: 9.99,
+					minValue: 0.01,
+					maxValue: 9.99,
 					defaultValue: 0.3,
-					nullValuePermission: true
+					nullable: true
 				);
 
 

@@ -483,7 +483,7 @@ namespace BranoFen.Windows.SelGenerator
                     // Returns false only when the method is Other with DoNothing and both waits
                     // are exactly 0. A null wait time compares unequal to 0 under C# lifted
                     // comparison, so null still counts as something to do.
-                    if (Method.Type == CleaningInfoCleaningMethod.CleaningMethodType.Other && Method.Other.Type == CleaningInfoCleaningMethodOther.Mode.DoNothing && BeforeCleaningWaitTime == 0 && AfterCleaningWaitTime == 0)
+                    if (Method.Type == CleaningInfoCleaningMethod.CleaningMethodType.Other && Method.Other.Type == CleaningInfoCleaningMethod.CleaningInfoCleaningMethodOther.Mode.DoNothing && BeforeCleaningWaitTime == 0 && AfterCleaningWaitTime == 0)
                     {
                         return false;
                     }

@@ -358,25 +358,25 @@ namespace BranoFen.Windows.SelGenerator
 							// Each set axis adds its own bit to AxisPattern: X 1, Y 2, Z 4, R 8.
 							// With X and Z set, for example, the pattern is 1 | 4 = 5, and with
 							// all four it is 15.
-							positionData.AxisPattern = positionData.AxisPattern | 1;
+							positionData.AxisPattern = (ushort)(positionData.AxisPattern | 1);
 						}
 
 						if (Y.HasValue)
 						{
 							positionData.Y = Y.Value;
-							positionData.AxisPattern = positionData.AxisPattern | 2;
+							positionData.AxisPattern = (ushort)(positionData.AxisPattern | 2);
 						}
 
 						if (Z.HasValue)
 						{
 							positionData.Z = Z.Value;
-							positionData.AxisPattern = positionData.AxisPattern | 4;
+							positionData.AxisPattern = (ushort)(positionData.AxisPattern | 4);
 						}
 
 						if (R.HasValue)
 						{
 							positionData.R = R.Value;
-							positionData.AxisPattern = positionData.AxisPattern | 8;
+							positionData.AxisPattern = (ushort)(positionData.AxisPattern | 8);
 						}
 
 						return positionData;

@@ -19,47 +19,47 @@ namespace BranoFen.Windows.SelGenerator
         {
             /// <summary>ステップ番号属性値</summary>
             public static IntAttribute StepNo
-                = new IntAttribute(1, 8, null, isReadOnly: true);
+                = new IntAttribute(1, 8, null, nullable: true);
 
             /// <summary>水平移動方向属性値</summary>
             public static DoubleAttribute HorizontalDirection
-                = new DoubleAttribute(-99999.999, 99999.999, 0.0, isReadOnly: true);
+                = new DoubleAttribute(-99999.999, 99999.999, 0.0, nullable: true);
             /// <summary>水平距離属性値</summary>
             public static DoubleAttribute HorizontalDistance
-                = new DoubleAttribute(-99999.999, 99999.999, 0.0, isReadOnly: true);
+                = new DoubleAttribute(-99999.999, 99999.999, 0.0, nullable: true);
             /// <summary>水平移動距離属性値</summary>
             public static DoubleAttribute HorizontalMovingDistance
-                = new DoubleAttribute(-99999.999, 99999.999, 0.0, isReadOnly: true);
+                = new DoubleAttribute(-99999.999, 99999.999, 0.0, nullable: true);
 
             /// <summary>座標X属性値</summary>
             public static DoubleAttribute PositionX
-                = new DoubleAttribute(-99999.999, 99999.999, 0.0, isReadOnly: true);
+                = new DoubleAttribute(-99999.999, 99999.999, 0.0, nullable: true);
             /// <summary>座標Y属性値</summary>
             public static DoubleAttribute PositionY
-                = new DoubleAttribute(-99999.999, 99999.999, 0.0, isReadOnly: true);
+                = new DoubleAttribute(-99999.999, 99999.999, 0.0, nullable: true);
             /// <summary>座標Z属性値</summary>
             public static DoubleAttribute PositionZ
-                = new DoubleAttribute(-99999.999, 99999.999, 0.0, isReadOnly: true);
+                = new DoubleAttribute(-99999.999, 99999.999, 0.0, nullable: true);
             /// <summary>座標R属性値</summary>
             public static DoubleAttribute RotationR
-                = new DoubleAttribute(-99999.999, 99999.999, 0.0, isReadOnly: true);
+                = new DoubleAttribute(-99999.999, 99999.999, 0.0, nullable: true);
 
             /// <summary>円弧移動中心角度属性値</summary>
             public static DoubleAttribute ArcMovementCenterAngle
-                = new DoubleAttribute(-3600.0, 3600.0, 0.0, isReadOnly: false);
+                = new DoubleAttribute(-3600.0, 3600.0, 0.0, nullable: false);
 
             /// <summary>速度属性値</summary>
             public static IntAttribute Velocity
-                = new IntAttribute(1, 9999, 30, isReadOnly: false);
+                = new IntAttribute(1, 9999, 30, nullable: false);
             /// <summary>加速度属性値</summary>
             public static DoubleAttribute Acceleration
-                = new DoubleAttribute(0.01, 9.99, 0.3, isReadOnly: false);
+                = new DoubleAttribute(0.01, 9.99, 0.3, nullable: false);
             /// <summary>減速度属性値</summary>
             public static DoubleAttribute Deceleration
-                = new DoubleAttribute(0.01, 9.99, 0.3, isReadOnly: false);
+                = new DoubleAttribute(0.01, 9.99, 0.3, nullable: false);
             /// <summary>移動後の待機時間属性値</summary>
             public static DoubleAttribute WaitingTimeAfterMovement
-                = new DoubleAttribute(0.00, 99.00, 0.0, isReadOnly: false);
+                = new DoubleAttribute(0.00, 99.00, 0.0, nullable: false);
         }
 
         /// <summary>動作種別詳細列挙子</summary>

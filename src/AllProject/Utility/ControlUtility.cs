@@ -9,7 +9,7 @@ namespace BranoFen.Windows.AllProject.Utility
     ///<summary>
     /// フォームやタブと言ったUIにかかわるクラスのユーティリティ
     ///</summary>
-    public class ControlUtility
+    public static class ControlUtility
     {
         /// <summary>
         /// Extra pixels added to the widest item width to leave room for the drop-down arrow.
@@ -54,7 +54,7 @@ namespace BranoFen.Windows.AllProject.Utility
         ///<param name="control">文字列を描画する予定のコントロール</param>
         ///<param name="str">描画する文字列</param>
         ///<returns>必要描画エリア(高さ)</returns>
-        public static int MeasureStringHeight(Control control, string str)
+        public static int MeasureStringHeight(this Control control, string str)
         {
             return MeasureStringSize(control, str).Height;
         }
@@ -92,7 +92,7 @@ namespace BranoFen.Windows.AllProject.Utility
         /// NumericUpDownの幅を、最大値と最小値を表示できるような幅に調整する。
         ///</summary>
         ///<param name="numericUpDown">調整するNumericUpDown</param>
-        public static void AdjustNumericUpDownSize(NumericUpDown numericUpDown)
+        public static void AdjustNumericUpDownSize(this NumericUpDown numericUpDown)
         {
             // Casting to int drops the fraction before counting characters, so a minimum of -100
             // counts as 4, including the sign.
@@ -294,7 +294,7 @@ namespace BranoFen.Windows.AllProject.Utility
         ///</summary>
         ///<param name="controls">幅を揃えるコントロール配列</param>
         ///<returns>指定したコントロール配列の幅。長さがゼロの配列の場合は0</returns>
-        public static int AdjustMaxWidth(Control[] controls)
+        public static int AdjustMaxWidth(this Control[] controls)
         {
             int width = GetMaxWidth(controls);
 
@@ -311,7 +311,7 @@ namespace BranoFen.Windows.AllProject.Utility
         ///</summary>
         ///<param name="controls">高さを揃えるコントロール配列</param>
         ///<returns>指定したコントロール配列の高さ。長さがゼロの配列の場合は0</returns>
-        public static int AdjustMaxHeight(Control[] controls)
+        public static int AdjustMaxHeight(this Control[] controls)
         {
             // Same result as GetMaxWidth applied to heights; every control is measured before any
             // is resized.

@@ -43,7 +43,7 @@ namespace BranoFen.Windows.AllProject.Utility
 
         #region コンストラクタ
 
-        public DoubleAttribute(double minValue, double maxValue, double? defaultValue, bool nullable)
+        public DoubleAttribute(double minValue, double maxValue, double? defaultValue = null, bool nullable = false)
         {
             this.m_minValue = minValue;
             this.m_maxValue = maxValue;

@@ -43,7 +43,7 @@ namespace BranoFen.Windows.AllProject.Utility
 
         #region コンストラクタ
 
-        public IntAttribute(int minValue, int maxValue, int? defaultValue, bool nullable)
+        public IntAttribute(int minValue, int maxValue, int? defaultValue = null, bool nullable = false)
         {
             this.m_minValue = minValue;
             this.m_maxValue = maxValue;

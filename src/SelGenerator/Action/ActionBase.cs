@@ -828,7 +828,7 @@ namespace BranoFen.Windows.SelGenerator.Action
                                                                              SaveActionBaseHierarchy.SolderingData ) );             // ・
             }
 
-            if ( Settings.SelGeneratorSpecification == SelGeneratorSpecification.Normal )
+            if ( Settings.SelGeneratorSpecification == SelGeneratorSpecification.Dispensing )
             {
                 listSaveFileString.Add(indentStr +                                                                  // ＣｌａｓｓＩｎｆｏＧｒｏｕｐタグ出力
                                         FileUtility.CleateStartTagSaveProject(typeof(SaveActionBaseHierarchy),      // ・
@@ -1016,7 +1016,7 @@ namespace BranoFen.Windows.SelGenerator.Action
                     }
                     else if ( startPos == (int)SaveActionBaseHierarchy.DispenseData )                                                      // 吐出条件値の場合
                     {                                                                                                   //  ・
-                        if ( Settings.SelGeneratorSpecification == SelGeneratorSpecification.Normal )
+                        if ( Settings.SelGeneratorSpecification == SelGeneratorSpecification.Dispensing )
                         {
                             int endPos = FileUtility.SearchEndTagXML( listSaveFileString, i, hierarchy, typeof( SaveActionBaseHierarchy ), SaveActionBaseHierarchy.DispenseData );   //  ・
                             if ( i >= endPos )                                                                                                                  //  ・
@@ -1035,7 +1035,7 @@ namespace BranoFen.Windows.SelGenerator.Action
                     }
                     else if (startPos == (int)SaveActionBaseHierarchy.ExhalationOrderData)                   // 吐出順番の場合
                     {                                                                                                   //  ・
-                        if (Settings.SelGeneratorSpecification == SelGeneratorSpecification.Normal)
+                        if (Settings.SelGeneratorSpecification == SelGeneratorSpecification.Dispensing)
                         {
                             int endPos = FileUtility.SearchEndTagXML(listSaveFileString, i, hierarchy, typeof(SaveActionBaseHierarchy), SaveActionBaseHierarchy.ExhalationOrderData);   //  ・
                             if (i >= endPos)                                                                                                                  //  ・

@@ -1069,28 +1069,28 @@ namespace BranoFen.Windows.SelGenerator.Form
                             // Any failure while reading this vertex is reported as
                             // ErrorString0023.
                             pd[設定可能位置].X = numericTextBoxes[設定可能位置, 0].GetValue();
-                            pd[設定可能位置].AxisPattern |= (int)EnumAxisPattern.X_axis_effective;     // 0x0001
+                            pd[設定可能位置].AxisPattern |= Define.AxisPatternX;     // 0x0001
                         }
 
                         // Y軸
                         if (numericTextBoxes[設定可能位置, 1].Enabled && numericTextBoxes[設定可能位置, 1].Text != string.Empty)
                         {
                             pd[設定可能位置].Y = numericTextBoxes[設定可能位置, 1].GetValue();
-                            pd[設定可能位置].AxisPattern |= (int)EnumAxisPattern.Y_axis_effective;     // 0x0002
+                            pd[設定可能位置].AxisPattern |= Define.AxisPatternY;     // 0x0002
                         }
 
                         // Z軸
                         if (numericTextBoxes[設定可能位置, 2].Enabled && numericTextBoxes[設定可能位置, 2].Text != string.Empty)
                         {
                             pd[設定可能位置].Z = numericTextBoxes[設定可能位置, 2].GetValue();
-                            pd[設定可能位置].AxisPattern |= (int)EnumAxisPattern.Z_axis_effective;     // 0x0004
+                            pd[設定可能位置].AxisPattern |= Define.AxisPatternZ;     // 0x0004
                         }
 
                         // R軸
                         if (numericTextBoxes[設定可能位置, 3].Enabled && numericTextBoxes[設定可能位置, 3].Text != string.Empty)
                         {
                             pd[設定可能位置].R = numericTextBoxes[設定可能位置, 3].GetValue();
-                            pd[設定可能位置].AxisPattern |= (int)EnumAxisPattern.R_axis_effective;     // 0x0008
+                            pd[設定可能位置].AxisPattern |= Define.AxisPatternR;     // 0x0008
                         }
                     }
                     catch

@@ -198,7 +198,7 @@ namespace BranoFen.Windows.SelGenerator.Form {
 			numericTextBoxAngle.AdjustSize();
 			numericTextBoxCenterX.AdjustSize();
 			numericTextBoxCenterY.AdjustSize();
-			ControlUtility.AdjustMaxWidth(numericTextBoxAngle, numericTextBoxCenterX, numericTextBoxCenterY);
+			ControlUtility.AdjustMaxWidth(new Control[] { numericTextBoxAngle, numericTextBoxCenterX, numericTextBoxCenterY });
 			tableLayoutPanelRotate.Size = new System.Drawing.Size(0, 0);
 			tableLayoutPanelRotate.Left = HorizontalSpace;
 			tableLayoutPanelRotate.Top = VerticalSpace + ControlUtility.MeasureStringHeight(groupBoxRotate, groupBoxRotate.Text);
@@ -218,7 +218,7 @@ namespace BranoFen.Windows.SelGenerator.Form {
 			groupBoxOffset.Left = HorizontalSpace;
 			groupBoxOffset.Top = VerticalSpace;
 
-			ControlUtility.AdjustMaxWidth(groupBoxFileName, groupBoxOffset, groupBoxAdjust, groupBoxInvert, groupBoxRotate);
+			ControlUtility.AdjustMaxWidth(new Control[] { groupBoxFileName, groupBoxOffset, groupBoxAdjust, groupBoxInvert, groupBoxRotate });
 			// The four option groups get the same position under the file group. Only one of them
 			// is made visible below, so they never overlap on screen.
 			groupBoxFileName.Left = HorizontalSpace;
@@ -234,7 +234,7 @@ namespace BranoFen.Windows.SelGenerator.Form {
 
 			ControlUtility.AdjustButtonSize(buttonOk);
 			ControlUtility.AdjustButtonSize(buttonCancel);
-			ControlUtility.AdjustMaxSize(buttonOk, buttonCancel);
+			ControlUtility.AdjustMaxSize(new Control[] { buttonOk, buttonCancel });
 
 			// All optional groups are hidden, and only the one for the form type is shown. A form
 			// type outside the enum leaves the buttons at their designer positions.

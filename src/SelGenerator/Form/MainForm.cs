@@ -478,7 +478,7 @@ namespace BranoFen.Windows.SelGenerator.Form
 		private double GetPickDistance()
 		{
 			var renderingRate = m_viewer.GetRenderingRate();
-			var distance = Settings.Instance.PickDistance;
+			double distance = Settings.Instance.PickDistance;
 
 			if (0 < renderingRate)
 			{
@@ -1944,7 +1944,7 @@ namespace BranoFen.Windows.SelGenerator.Form
 					switch (m_editMode)
 					{
 						case EditMode.SelectAction:
-							if (DragMode.Nothing != m_project.ActionList.GetDragMode())
+							if (DragMode.Null != m_project.ActionList.GetDragMode())
 							{
 								m_project.ActionList.AbortDrag();
 							}
@@ -3467,13 +3467,13 @@ namespace BranoFen.Windows.SelGenerator.Form
 						{
 							switch (form.InvertType)
 							{
-								case DxfImportSettingForm.DxfImportSettingType.Invert_X:
+								case DxfImportSettingForm.DxfInvertType.XPosition:
 									for (var idx = 0; idx < m_dxfActionList.Count; idx++)
 									{
 										m_dxfActionList[idx].InvertXPositionBase(form.InvertLocation);
 									}
 									break;
-								case DxfImportSettingForm.DxfImportSettingType.Invert_Y:
+								case DxfImportSettingForm.DxfInvertType.YPosition:
 									for (var idx = 0; idx < m_dxfActionList.Count; idx++)
 									{
 										m_dxfActionList[idx].InvertYPositionBase(form.InvertLocation);
@@ -3899,10 +3899,10 @@ namespace BranoFen.Windows.SelGenerator.Form
 							}
 							switch (form.Type)
 							{
-								case InvertForm.InvertType.TypeX:
+								case InvertForm.InvertType.XPosition:
 									m_project.ActionList[i].InvertXPositionBase(baseLocation);
 									break;
-								case InvertForm.InvertType.TypeY:
+								case InvertForm.InvertType.YPosition:
 									m_project.ActionList[i].InvertYPositionBase(baseLocation);
 									break;
 							}

@@ -285,8 +285,8 @@ namespace BranoFen.Windows.SelGenerator.Form
             groupBoxDispenser.Left = groupBoxRobot.Left;
             groupBoxDispenser.Top = groupBoxRobot.Bounds.Bottom + VerticalSpace;
 
-            // The dispenser settings are shown only for the Axis5 specification.
-            if (Settings.SelGeneratorSpecification != SelGeneratorSpecification.Axis5)
+            // The dispenser settings are shown only for the Dispensing specification.
+            if (Settings.SelGeneratorSpecification != SelGeneratorSpecification.Dispensing)
             {
                 // Non-display dispenser mode setting
                 groupBoxDispenser.Visible = false;

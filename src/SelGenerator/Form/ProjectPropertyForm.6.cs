@@ -749,12 +749,12 @@ namespace BranoFen.Windows.SelGenerator.Form
                 // ネジ締め測定
                 if (this.tabControl.Contains(this.tabPageScrewTightening) == true)
                 {
-                    this.m_project.ScrewTighteningSpecification.Driver.StartSignal.Type = Application.AllProject.Properties.ScrewTighteningSpecification.ScrewTighteningDriver.StartSignalType.Individual;
+                    this.m_project.ScrewTighteningSpecification.Driver.StartSignal.Type = ScrewTighteningSpecification.ScrewTighteningDriver.StartSignalType.Individual;
                     for (int i = 0; i < this.m_DriverStartSignalType.Length; i++)
                     {
                         if (this.m_DriverStartSignalType[i].Checked == true)
                         {
-                            this.m_project.ScrewTighteningSpecification.Driver.StartSignal.Type = Application.AllProject.Properties.ScrewTighteningSpecification.ScrewTighteningDriver.ScrewTighteningDriverStartSignal.AvailableStartSignalType[i];
+                            this.m_project.ScrewTighteningSpecification.Driver.StartSignal.Type = ScrewTighteningSpecification.ScrewTighteningDriver.ScrewTighteningDriverStartSignal.AvailableStartSignalType[i];
                             break;
                         }
                     }
@@ -857,12 +857,12 @@ namespace BranoFen.Windows.SelGenerator.Form
                     {
                         throw new System.Exception(Project.CreateExceptionMessage(Properties.Resources.String0184, e));
                     }
-                    this.m_project.ScrewTighteningSpecification.Driver.TorqueupSignal.ResetType = SelGenerator.Application.AllProject.Properties.ScrewTighteningSpecification.ScrewTighteningDriver.ResetType.OutputResetPulse;
+                    this.m_project.ScrewTighteningSpecification.Driver.TorqueupSignal.ResetType = ScrewTighteningSpecification.ScrewTighteningDriver.ResetType.OutputResetPulse;
                     for (int i = 0; i < this.m_TorqueupSignalResetType.Length; i++)
                     {
                         if (this.m_TorqueupSignalResetType[i].Checked == true)
                         {
-                            this.m_project.ScrewTighteningSpecification.Driver.TorqueupSignal.ResetType = SelGenerator.Application.AllProject.Properties.ScrewTighteningSpecification.ScrewTighteningDriver.ScrewTighteningDriverTorqueupSignal.AvailableResetType[i];
+                            this.m_project.ScrewTighteningSpecification.Driver.TorqueupSignal.ResetType = ScrewTighteningSpecification.ScrewTighteningDriver.ScrewTighteningDriverTorqueupSignal.AvailableResetType[i];
                             break;
                         }
                     }

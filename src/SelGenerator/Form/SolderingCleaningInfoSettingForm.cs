@@ -486,8 +486,8 @@ namespace BranoFen.Windows.SelGenerator.Form
             bool enabled;
             CombinationEnumStrSignalLevel selectedItem = (CombinationEnumStrSignalLevel)comboBoxCleaningMethodOtherType.SelectedItem;
 
-            // With signal level OFF the port box is disabled, and OK then accepts it empty.
-            enabled = selectedItem.SignalLevel == SignalLevel.OFF ? false : true;
+            // With no signal level (None) the port box is disabled, and OK then accepts it empty.
+            enabled = selectedItem.SignalLevel == SignalLevel.None ? false : true;
 
             numericTextBoxCleaningMethodOtherSignalPortNumber.Enabled = enabled;
         }

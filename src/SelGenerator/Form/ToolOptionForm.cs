@@ -108,7 +108,7 @@ namespace BranoFen.Windows.SelGenerator.Form
 
             ControlUtility.AdjustButtonSize(buttonOk);
             ControlUtility.AdjustButtonSize(buttonCancel);
-            ControlUtility.AdjustMaxSize(buttonOk, buttonCancel);
+            ControlUtility.AdjustMaxSize(new Control[] { buttonOk, buttonCancel });
             // Cancel is right-aligned under the tab control, and OK sits to its left one margin
             // apart.
             buttonCancel.Left = formSize.Width - (buttonCancel.Width + HorizontalSpace);
