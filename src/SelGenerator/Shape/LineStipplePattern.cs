@@ -16,5 +16,21 @@ namespace BranoFen.Windows.SelGenerator.Shape
         /// 描画と描画なしを交互に繰り返す
         /// </summary>
         Dashed = 0x3333,
+        /// <summary>
+        /// 破線(Dashedと同じ)
+        /// </summary>
+        Dash = Dashed,
+        /// <summary>
+        /// アーチ動作の線(編集画面のアーチ線ActionList.ArchLinePatternと同じ破線)
+        /// </summary>
+        ArchLine = Dashed,
+        /// <summary>
+        /// アーチ動作の線(ArchLineと同じ)
+        /// </summary>
+        ArchLineStipplePattern = Dashed,
+        /// <summary>
+        /// ディスペンスバック(退避)動作の線: 8描画・3描画なし・2描画・3描画なしの一点鎖線(下位ビットから)
+        /// </summary>
+        DispenseBackLine = 0x18FF,
     }
 }
