@@ -1,8 +1,6 @@
 using System;
 using BranoFen.Windows.AllProject;
 using BranoFen.Windows.AllProject.Utility;
-using Common;
-using InterfaceControllerCommon;
 
 namespace BranoFen.Windows.SelGenerator {
     /// <summary>

@@ -480,10 +480,10 @@ namespace BranoFen.Windows.SelGenerator
                 /// </summary>
                 public bool IsSomethingDo()
                 {
-                    // Returns false only when the method is Other with DoNothing and both waits
+                    // Returns false only when the method is Other with no signal (None) and both waits
                     // are exactly 0. A null wait time compares unequal to 0 under C# lifted
                     // comparison, so null still counts as something to do.
-                    if (Method.Type == CleaningInfoCleaningMethod.CleaningMethodType.Other && Method.Other.Type == CleaningInfoCleaningMethod.CleaningInfoCleaningMethodOther.Mode.DoNothing && BeforeCleaningWaitTime == 0 && AfterCleaningWaitTime == 0)
+                    if (Method.Type == CleaningInfoCleaningMethod.CleaningMethodType.Other && Method.Other.Type == SignalLevel.None && BeforeCleaningWaitTime == 0 && AfterCleaningWaitTime == 0)
                     {
                         return false;
                     }
