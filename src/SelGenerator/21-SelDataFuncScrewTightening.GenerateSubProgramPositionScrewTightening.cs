@@ -164,7 +164,7 @@ namespace BranoFen.Windows.SelGenerator
 									stepList.Add(
 										Sel.StepData.MakePVEL(
 											null, false, null,
-											0, conditionInfo.ErrorDetection.ActionOnErrorDetection.RetractionPosition.Velocity.Value,
+											Sel.Direct.Direct, conditionInfo.ErrorDetection.ActionOnErrorDetection.RetractionPosition.Velocity.Value,
 											0, restart,
 											0, null
 											)
@@ -306,11 +306,11 @@ namespace BranoFen.Windows.SelGenerator
 						int positionNumber = m_project.PositionNumberTop + bypassPosition.WorkPosition;
 						// The work position is numbered from PositionNumberTop plus this feeder
 						// point's offset, so each feeder point owns its own position variables.
-						CreateProgramPositionArchMotion(stepList, positionList, movingPathList, posData, archData, movedPositionNumber: positionNumber, bypassMovePosition: bypassPosition);
+						CreateProgramPositionArchMotion(stepList, positionList, movingPathList, posData, archData, archEndPositionNumber: positionNumber, bypassMovePosition: bypassPosition, prevTighteningStartPosition: null);
 					}
 
 					// Turning off torque-up signal.
-					if ((int)m_project.ScrewTighteningSpecification.Driver.TorqueupSignal.ResetType == (int)ResetTiming.Dedicated)
+					if ((int)m_project.ScrewTighteningSpecification.Driver.TorqueupSignal.ResetType == (int)ScrewTighteningSpecification.ScrewTighteningDriver.ResetType.OutputResetPulse)
 					{
 						stepList.Add(Sel.StepData.MakeEXSR(specifiedNumber.Subroutine.ClearTorqueupSignal, string.Empty));
 
@@ -367,7 +367,7 @@ namespace BranoFen.Windows.SelGenerator
 
 						// Create a program of the arch motion.
 						int positionNumber = m_project.PositionNumberTop + bypassPosition.ViaPointAfter;
-						CreateProgramPositionArchMotion(stepList, positionList, movingPathList, posData, archData, movedPositionNumber: positionNumber, bypassMovePosition: bypassPosition);
+						CreateProgramPositionArchMotion(stepList, positionList, movingPathList, posData, archData, archEndPositionNumber: positionNumber, bypassMovePosition: bypassPosition, prevTighteningStartPosition: null);
 					}
 
 					stepList.Add(Sel.StepData.MakeEDSR());
@@ -408,7 +408,7 @@ namespace BranoFen.Windows.SelGenerator
 
 						// Create a program of the arch motion.
 						int positionNumber = m_project.PositionNumberTop + bypassPosition.WorkPosition;
-						CreateProgramPositionArchMotion(stepList, positionList, movingPathList, posData, archData, movedPositionNumber: positionNumber, bypassMovePosition: bypassPosition);
+						CreateProgramPositionArchMotion(stepList, positionList, movingPathList, posData, archData, archEndPositionNumber: positionNumber, bypassMovePosition: bypassPosition, prevTighteningStartPosition: null);
 					}
 
 					// Turn OFF the suction command signal.
@@ -455,7 +455,7 @@ namespace BranoFen.Windows.SelGenerator
 
 						// Create a program of the arch motion.
 						int positionNumber = m_project.PositionNumberTop + bypassPosition.ViaPointAfter;
-						CreateProgramPositionArchMotion(stepList, positionList, movingPathList, posData, archData, movedPositionNumber: positionNumber, bypassMovePosition: bypassPosition);
+						CreateProgramPositionArchMotion(stepList, positionList, movingPathList, posData, archData, archEndPositionNumber: positionNumber, bypassMovePosition: bypassPosition, prevTighteningStartPosition: null);
 					}
 
 					stepList.Add(Sel.StepData.MakeEDSR());

@@ -225,8 +225,8 @@ namespace BranoFen.Windows.SelGenerator {
 					DateTime localTime = DateTime.Now;
 					FileVersionInfo fileVersionInfo = FileVersionInfo.GetVersionInfo(Assembly.GetExecutingAssembly().Location);
 
-					stepList.AddRange(StepData.MakeLineComment("*****************************************"));
-					stepList.AddRange(StepData.MakeLineComment(" This program was generated             *"));
+					stepList.Add(StepData.MakeLineComment("*****************************************"));
+					stepList.Add(StepData.MakeLineComment(" This program was generated             *"));
 					// Padded with spaces to 40 characters so the closing asterisk lines up with
 					// the banner. A longer version string is left unpadded and pushes the asterisk
 					// out.
@@ -235,17 +235,17 @@ namespace BranoFen.Windows.SelGenerator {
 						lineStr += " ";
 					}
 					lineStr += "*";
-					stepList.AddRange(StepData.MakeLineComment(lineStr));
+					stepList.Add(StepData.MakeLineComment(lineStr));
 					// Zero-padded fields give a fixed-width timestamp, for example 2024/03/05
 					// 09:07:02.
-					stepList.AddRange(StepData.MakeLineComment("                    " +
+					stepList.Add(StepData.MakeLineComment("                    " +
 										string.Format("{0:D4}", localTime.Year) + "/" +
 										string.Format("{0:D2}", localTime.Month) + "/" +
 										string.Format("{0:D2}", localTime.Day) + " " +
 										string.Format("{0:D2}", localTime.Hour) + ":" +
 										string.Format("{0:D2}", localTime.Minute) + ":" +
 										string.Format("{0:D2}", localTime.Second) + " *"));
-					stepList.AddRange(StepData.MakeLineComment("*****************************************"));
+					stepList.Add(StepData.MakeLineComment("*****************************************"));
 					stepList.Add(new StepData());
 				}
 

@@ -52,26 +52,26 @@ namespace BranoFen.Windows.SelGenerator {
             // polarity for each signal level.
             switch (m_project.SolderingSpecification.ErrorMonitoring.ProgramEndResume.TriggerSignalLevel) {
               case SignalLevel.InportOnLevel:
-                stepList.Add(StepData.MakeBTON(null, false, 7001, Direct.Abs, specifiedNumber.LocalFlag.AfterTriggerDetect));
+                stepList.Add(StepData.MakeBTON(null, false, 7001, Direct.Abs, specifiedNumber.LocalFlag.AfterTriggerDetect, Direct.Abs, null));
                 break;
               case SignalLevel.InportOffLevel:
-                stepList.Add(StepData.MakeBTON(null, true, 7000, Direct.Abs, specifiedNumber.LocalFlag.AfterTriggerDetect));
+                stepList.Add(StepData.MakeBTON(null, true, 7000, Direct.Abs, specifiedNumber.LocalFlag.AfterTriggerDetect, Direct.Abs, null));
                 break;
               case SignalLevel.InportOnEdge:
                 // The edge test takes two samples. The first stores the opposite polarity in
                 // BeforeTriggerDetect. The condition line and the Ext.A test that follows are
                 // chained to it, so AfterTriggerDetect is set only when both samples match in the
                 // required order. Keep these three steps together and in this order.
-                stepList.Add(StepData.MakeBTON(null, true, 7000, Direct.Abs, specifiedNumber.LocalFlag.BeforeTriggerDetect));    
+                stepList.Add(StepData.MakeBTON(null, true, 7000, Direct.Abs, specifiedNumber.LocalFlag.BeforeTriggerDetect, Direct.Abs, null));    
                 stepList.Add(StepData.MakeConditionLine(null, false, specifiedNumber.LocalFlag.BeforeTriggerDetect));
-                stepList.Add(StepData.MakeBTON(Ext.A, false, 7001, Direct.Abs, specifiedNumber.LocalFlag.AfterTriggerDetect));
+                stepList.Add(StepData.MakeBTON(Ext.A, false, 7001, Direct.Abs, specifiedNumber.LocalFlag.AfterTriggerDetect, Direct.Abs, null));
                 break;
               case SignalLevel.InportOffEdge:
                 // This mirrors the ON edge with the polarities swapped: the first sample is
                 // non-inverted on 7001, and the chained sample is inverted on 7000.
-                stepList.Add(StepData.MakeBTON(null, false, 7001, Direct.Abs, specifiedNumber.LocalFlag.BeforeTriggerDetect));    
+                stepList.Add(StepData.MakeBTON(null, false, 7001, Direct.Abs, specifiedNumber.LocalFlag.BeforeTriggerDetect, Direct.Abs, null));    
                 stepList.Add(StepData.MakeConditionLine(null, false, specifiedNumber.LocalFlag.BeforeTriggerDetect));
-                stepList.Add(StepData.MakeBTON(Ext.A, true, 7000, Direct.Abs, specifiedNumber.LocalFlag.AfterTriggerDetect));
+                stepList.Add(StepData.MakeBTON(Ext.A, true, 7000, Direct.Abs, specifiedNumber.LocalFlag.AfterTriggerDetect, Direct.Abs, null));
                 break;
             }
           }
@@ -79,22 +79,22 @@ namespace BranoFen.Windows.SelGenerator {
           else {
             switch (m_project.SolderingSpecification.ErrorMonitoring.ProgramEndResume.TriggerSignalLevel) {
               case SignalLevel.InportOnLevel:
-                stepList.Add(StepData.MakeBTON(null, false, m_project.SolderingSpecification.ErrorMonitoring.ProgramEndResume.TriggerSignalInputPortNumber, Direct.Abs, specifiedNumber.LocalFlag.AfterTriggerDetect));
+                stepList.Add(StepData.MakeBTON(null, false, m_project.SolderingSpecification.ErrorMonitoring.ProgramEndResume.TriggerSignalInputPortNumber, Direct.Abs, specifiedNumber.LocalFlag.AfterTriggerDetect, Direct.Abs, null));
                 break;
               case SignalLevel.InportOffLevel:
-                stepList.Add(StepData.MakeBTON(null, true, m_project.SolderingSpecification.ErrorMonitoring.ProgramEndResume.TriggerSignalInputPortNumber, Direct.Abs, specifiedNumber.LocalFlag.AfterTriggerDetect));
+                stepList.Add(StepData.MakeBTON(null, true, m_project.SolderingSpecification.ErrorMonitoring.ProgramEndResume.TriggerSignalInputPortNumber, Direct.Abs, specifiedNumber.LocalFlag.AfterTriggerDetect, Direct.Abs, null));
                 break;
               // This has the same three-step edge pattern as the fixed-port branch, using the
               // configured input port for both samples.
               case SignalLevel.InportOnEdge:
-                stepList.Add(StepData.MakeBTON(null, true, m_project.SolderingSpecification.ErrorMonitoring.ProgramEndResume.TriggerSignalInputPortNumber, Direct.Abs, specifiedNumber.LocalFlag.BeforeTriggerDetect));
+                stepList.Add(StepData.MakeBTON(null, true, m_project.SolderingSpecification.ErrorMonitoring.ProgramEndResume.TriggerSignalInputPortNumber, Direct.Abs, specifiedNumber.LocalFlag.BeforeTriggerDetect, Direct.Abs, null));
                 stepList.Add(StepData.MakeConditionLine(null, false, specifiedNumber.LocalFlag.BeforeTriggerDetect));    
-                stepList.Add(StepData.MakeBTON(Ext.A, false, m_project.SolderingSpecification.ErrorMonitoring.ProgramEndResume.TriggerSignalInputPortNumber, Direct.Abs, specifiedNumber.LocalFlag.AfterTriggerDetect));
+                stepList.Add(StepData.MakeBTON(Ext.A, false, m_project.SolderingSpecification.ErrorMonitoring.ProgramEndResume.TriggerSignalInputPortNumber, Direct.Abs, specifiedNumber.LocalFlag.AfterTriggerDetect, Direct.Abs, null));
                 break;
               case SignalLevel.InportOffEdge:
-                stepList.Add(StepData.MakeBTON(null, false, m_project.SolderingSpecification.ErrorMonitoring.ProgramEndResume.TriggerSignalInputPortNumber, Direct.Abs, specifiedNumber.LocalFlag.BeforeTriggerDetect));
+                stepList.Add(StepData.MakeBTON(null, false, m_project.SolderingSpecification.ErrorMonitoring.ProgramEndResume.TriggerSignalInputPortNumber, Direct.Abs, specifiedNumber.LocalFlag.BeforeTriggerDetect, Direct.Abs, null));
                 stepList.Add(StepData.MakeConditionLine(null, false, specifiedNumber.LocalFlag.BeforeTriggerDetect));    
-                stepList.Add(StepData.MakeBTON(Ext.A, true, m_project.SolderingSpecification.ErrorMonitoring.ProgramEndResume.TriggerSignalInputPortNumber, Direct.Abs, specifiedNumber.LocalFlag.AfterTriggerDetect));    
+                stepList.Add(StepData.MakeBTON(Ext.A, true, m_project.SolderingSpecification.ErrorMonitoring.ProgramEndResume.TriggerSignalInputPortNumber, Direct.Abs, specifiedNumber.LocalFlag.AfterTriggerDetect, Direct.Abs, null));    
                 break;
             }
           }
@@ -133,7 +133,7 @@ namespace BranoFen.Windows.SelGenerator {
                   case SignalLevel.InportOnLevel:
                   /* When confirms the error trigger signal by signal level OFF. */
                   case SignalLevel.InportOffLevel:
-                    stepList.Add(StepData.MakeBTOF(null, false, specifiedNumber.LocalFlag.AfterTriggerDetect, Direct.Abs, specifiedNumber.LocalFlag.AfterTriggerDetect));
+                    stepList.Add(StepData.MakeBTOF(null, false, specifiedNumber.LocalFlag.AfterTriggerDetect, Direct.Abs, specifiedNumber.LocalFlag.AfterTriggerDetect, Direct.Abs, null));
                     break;
                   /* When confirms the error trigger signal by signal level ON edge or OFF edge.
                    * Waits the validity of detection only designated bytime after. */

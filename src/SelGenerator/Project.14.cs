@@ -380,7 +380,7 @@ namespace BranoFen.Windows.SelGenerator
           {
             // set timeout flag when monitoring timer expired
             stepList.Add(StepData.MakeBTON(default(Ext?), true, specifiedNumber.LocalFlag.UnderTimeoutMonitoring,
-                         Direct.FWD, specifiedNumber.LocalFlag.DetectTimeoutError));
+                         Direct.FWD, specifiedNumber.LocalFlag.DetectTimeoutError, Direct.FWD, null));
 
             // leave on timeout
             stepList.Add(StepData.MakeLEAV(default(Ext?), false, specifiedNumber.LocalFlag.DetectTimeoutError,

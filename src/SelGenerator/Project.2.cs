@@ -273,9 +273,9 @@ namespace BranoFen.Windows.SelGenerator
 							case SaveProjectHierarchy.WaitTimeAfterPointDispense: WaitTimeAfterPointDispense = StringUtility.ToDouble(innerString); break;
 							case SaveProjectHierarchy.WaitTimeBeforeDispenseMove: WaitTimeBeforeDispenseMove = StringUtility.ToDouble(innerString); break;
 							case SaveProjectHierarchy.WaitTimeAfterLineDispense: WaitTimeAfterLineDispense = StringUtility.ToDouble(innerString); break;
-							// The WaitTime tag sets both the point and the line wait times to the
+							// The WaitTimeAfterDispense tag sets both the point and the line wait times to the
 							// same value.
-							case SaveProjectHierarchy.WaitTime: WaitTimeAfterPointDispense = StringUtility.ToDouble(innerString); WaitTimeAfterLineDispense = StringUtility.ToDouble(innerString); break;
+							case SaveProjectHierarchy.WaitTimeAfterDispense: WaitTimeAfterPointDispense = StringUtility.ToDouble(innerString); WaitTimeAfterLineDispense = StringUtility.ToDouble(innerString); break;
 							case SaveProjectHierarchy.WaitTimeAfterDispenseBack: WaitTimeAfterDispenseBack = StringUtility.ToDouble(innerString); break;
 							case SaveProjectHierarchy.HomeAxisPattern1: HomeAxisPattern1 = StringUtility.ToUShort(innerString); break;
 							case SaveProjectHierarchy.HomeAxisPattern2: HomeAxisPattern2 = StringUtility.ToUShort(innerString); break;

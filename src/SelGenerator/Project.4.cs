@@ -242,7 +242,7 @@ namespace BranoFen.Windows.SelGenerator
                     switch (archData.Type)
                     {
                         case ArchType.Absolute:
-                            this.CreateProgramPositionArchMotion(stepList, positionList, movingPathList, feedingPosition, archData, feederPositionNumber, bypassMovePosition);
+                            this.CreateProgramPositionArchMotion(stepList, positionList, movingPathList, feedingPosition, archData, feederPositionNumber, bypassMovePosition, null);
                             break;
                         default:
                             this.CreateProgramPositionArchMotion(stepList, positionList, movingPathList, feedingPosition, archData, feederPositionNumber, null, prevTighteningStartPosition);
@@ -304,10 +304,10 @@ namespace BranoFen.Windows.SelGenerator
                         switch (archData.Type)
                         {
                             case ArchType.Absolute:
-                                this.CreateProgramPositionArchMotion(stepList, positionList, movingPathList, feedingPosition, archData, feederPositionNumber, bypassMovePosition);
+                                this.CreateProgramPositionArchMotion(stepList, positionList, movingPathList, feedingPosition, archData, feederPositionNumber, bypassMovePosition, null);
                                 break;
                             default:     //#0030
-                                this.CreateProgramPositionArchMotion(stepList, positionList, movingPathList, feedingPosition, archData, feederPositionNumber, null);
+                                this.CreateProgramPositionArchMotion(stepList, positionList, movingPathList, feedingPosition, archData, feederPositionNumber, null, null);
                                 break;
                         }
                     }
@@ -422,7 +422,7 @@ namespace BranoFen.Windows.SelGenerator
 
                                 // The restart move targets restartPositionNumber, which is the
                                 // same number used for the retraction case.
-                                this.CreateProgramPositionArchMotion(stepList, positionList, movingPathList3, position, archData, restartPositionNumber, null);
+                                this.CreateProgramPositionArchMotion(stepList, positionList, movingPathList3, position, archData, restartPositionNumber, null, null);
                             }
 
                             positionLast = positionEnd;

@@ -160,7 +160,7 @@ namespace BranoFen.Windows.SelGenerator
                     CreateSubroutineProgramEndResumeTriggerWait(stepList, positionList, movingPathList);
                     // The torque-up clear subroutine depends on the driver-wide reset type, not on
                     // any single condition.
-                    if (m_project.ScrewTighteningSpecification.Driver.TorqueupSignal.ResetType == ScrewTighteningSpecification.ConditionInfo.ConditionInfoTightening.TorqueupSignal.TorqueupSignalResetType.WhenConfigurationModeD)
+                    if (m_project.ScrewTighteningSpecification.Driver.TorqueupSignal.ResetType == ScrewTighteningSpecification.ScrewTighteningDriver.ResetType.OutputResetPulse)
                     {
                         CreateSubroutineClearTorqueupSignal(stepList, positionList, movingPathList);
                     }

@@ -53,7 +53,7 @@ namespace BranoFen.Windows.SelGenerator
                     // Which output starts forward rotation depends on the start-signal type. Only
                     // the INDIVIDUAL type has its own forward output; otherwise the common start
                     // output is used. Either way, .Value fails if that port is not set.
-                    if (m_project.ScrewTighteningSpecification.Driver.StartSignal.Type == StartSignalType.INDIVIDUAL)
+                    if (m_project.ScrewTighteningSpecification.Driver.StartSignal.Type == ScrewTighteningSpecification.ScrewTighteningDriver.StartSignalType.Individual)
                     {
                         forwardStartSignalOutportNumber = m_project.ScrewTighteningSpecification.Driver.StartSignal.Individual.ForwardStartSignalOutportNumber.Value;
                     }
@@ -64,9 +64,9 @@ namespace BranoFen.Windows.SelGenerator
                     // Rotation direction is set only while the forward start output is off, so the
                     // direction is never changed while the driver is running.
                     stepList.Add(StepData.MakeIFEQ(null, true, forwardStartSignalOutportNumber, Direct.ZERO, specifiedNumber.LocalInt.FixedToZero, Direct.ZERO, 0, Direct.ZERO, null));
-                    // With an open-circuit reset, the torque-up signal has to be cleared
+                    // With a reset-pulse reset, the torque-up signal has to be cleared
                     // explicitly before the next tightening.
-                    if (m_project.ScrewTighteningSpecification.Driver.TorqueupSignal.ResetType == TorqueupSignalResetType.OPEN_CIRCUIT) //[無通電]であれば
+                    if (m_project.ScrewTighteningSpecification.Driver.TorqueupSignal.ResetType == ScrewTighteningSpecification.ScrewTighteningDriver.ResetType.OutputResetPulse)
                     {
                         stepList.Add(StepData.MakeEXSR(specifiedNumber.Subroutine.ClearTorqueupSignal));
                     }

@@ -24,7 +24,7 @@ namespace BranoFen.Windows.SelGenerator
                     stepList.Add(Sel.StepData.MakeIFNE(null, false, null, Sel.Direct.Array_Direct, specifiedNumber.LocalInt.Number99, Sel.Indirect.Array_Indirect, specifiedNumber.LocalInt.ScrewPresenceSignalLevel));
                     stepList.Add(Sel.StepData.MakeBTON(null, false, specifiedNumber.LocalFlag.OutputScrewAbsenceDetectionSignal, Sel.Indirect.Array_Indirect, specifiedNumber.LocalInt.ScrewAbsenceDetectionSignalOutportNumber, Sel.Indirect.Array_Indirect, null));
                     stepList.Add(Sel.StepData.MakeDWNE(null, false, null, Sel.Direct.Array_Direct, specifiedNumber.LocalInt.Number99, Sel.Indirect.Array_Indirect, specifiedNumber.LocalInt.ScrewPresenceSignalLevel));
-                    stepList.Add(Sel.StepData.MakeSLCT());
+                    stepList.Add(Sel.StepData.MakeSLCT(null, false, null));
                     // The restart handshake depends on WaitRestartSignalLevel: 1 waits for on then
                     // off, 2 only for off, 3 for off then on, 4 only for on. Any other value skips
                     // the wait and goes straight to re-reading the input.
@@ -85,7 +85,7 @@ namespace BranoFen.Windows.SelGenerator
                     CreateProgramSetDriverRotationDirection(stepList, positionList, movingPathList, DriverRotationDirection.Forward);
 
                     // スタートON
-                    if (m_project.ScrewTighteningSpecification.Driver.StartSignal.Type == StartSignal.TypeOption.Individual)
+                    if (m_project.ScrewTighteningSpecification.Driver.StartSignal.Type == ScrewTighteningSpecification.ScrewTighteningDriver.StartSignalType.Individual)
                     {
                         portNumber = m_project.ScrewTighteningSpecification.Driver.StartSignal.Individual.ForwardStartSignalOutportNumber.Value;
                     }

@@ -266,7 +266,7 @@ namespace BranoFen.Windows.SelGenerator
                     }
                     stepList.Add(Sel.StepData.MakeEDDO());
 
-                    stepList.Add(Sel.StepData.MakeLEAV());
+                    stepList.Add(Sel.StepData.MakeLEAV(null, false, null));
 
                     stepList.AddRange(Sel.StepData.MakeLineComment("End process", true));
 
@@ -382,7 +382,7 @@ namespace BranoFen.Windows.SelGenerator
                             // steps already emitted. Changing the order of these inserts changes
                             // which steps run first.
                             stepList.InsertRange(stepIndex, subStepList);
-                            stepList.Add(Sel.StepData.MakeLEAV());
+                            stepList.Add(Sel.StepData.MakeLEAV(null, false, null));
 
                             stepList.Add(Sel.StepData.MakeEDDO());
                             
@@ -412,7 +412,7 @@ namespace BranoFen.Windows.SelGenerator
                                 specifiedNumber.LocalInt.FixedToZero, Sel.Direct.Immediate, 0, Sel.Direct.Immediate));
                             ++stepIndex;
                             stepList.InsertRange(stepIndex, subStepList);
-                            stepList.Add(Sel.StepData.MakeLEAV());
+                            stepList.Add(Sel.StepData.MakeLEAV(null, false, null));
 
                             stepList.Add(Sel.StepData.MakeEDDO());
 

@@ -80,9 +80,9 @@ namespace BranoFen.Windows.SelGenerator
 
                             // Arch heights are stored as Z-only positions. X, Y and R are zero,
                             // and the axis pattern is Z alone, so only Z is meaningful.
-                            positionList[bypassMovePosition.ViaPointBeforeArchStartTrigger] = new Sel.PositionData(0, 0, archStartTrigger, 0, Define.AXIS_Z);
-                            positionList[bypassMovePosition.ViaPointBeforeArchEndTrigger] = new Sel.PositionData(0, 0, archEndTrigger, 0, Define.AXIS_Z);
-                            positionList[bypassMovePosition.ViaPointBeforeArchTop] = new Sel.PositionData(0, 0, archTop, 0, Define.AXIS_Z);
+                            positionList[bypassMovePosition.ViaPointBeforeArchStartTrigger] = new Sel.PositionData(0, 0, archStartTrigger, 0, Define.AxisPatternZ);
+                            positionList[bypassMovePosition.ViaPointBeforeArchEndTrigger] = new Sel.PositionData(0, 0, archEndTrigger, 0, Define.AxisPatternZ);
+                            positionList[bypassMovePosition.ViaPointBeforeArchTop] = new Sel.PositionData(0, 0, archTop, 0, Define.AxisPatternZ);
                         }
                     }
 
@@ -95,9 +95,9 @@ namespace BranoFen.Windows.SelGenerator
                             double archEndTrigger = (double)bypassMovement.WorkPosition.Movement.EndTriggerZ;
                             double archTop = (double)bypassMovement.WorkPosition.Movement.TopZ;
 
-                            positionList[bypassMovePosition.WorkPositionArchStartTrigger] = new Sel.PositionData(0, 0, archStartTrigger, 0, Define.AXIS_Z);
-                            positionList[bypassMovePosition.WorkPositionArchEndTrigger] = new Sel.PositionData(0, 0, archEndTrigger, 0, Define.AXIS_Z);
-                            positionList[bypassMovePosition.WorkPositionArchTop] = new Sel.PositionData(0, 0, archTop, 0, Define.AXIS_Z);
+                            positionList[bypassMovePosition.WorkPositionArchStartTrigger] = new Sel.PositionData(0, 0, archStartTrigger, 0, Define.AxisPatternZ);
+                            positionList[bypassMovePosition.WorkPositionArchEndTrigger] = new Sel.PositionData(0, 0, archEndTrigger, 0, Define.AxisPatternZ);
+                            positionList[bypassMovePosition.WorkPositionArchTop] = new Sel.PositionData(0, 0, archTop, 0, Define.AxisPatternZ);
                         }
                         else if (bypassMovement.WorkPosition.Movement.Type == ArchType.Relative)
                         {
@@ -125,9 +125,9 @@ namespace BranoFen.Windows.SelGenerator
                                     archTop = Math.Max(viaPointBefore.Z, workPosition.Z) + (double)bypassMovement.WorkPosition.Movement.TopZ;
                                 }
 
-                                positionList[bypassMovePosition.WorkPositionArchStartTrigger] = new Sel.PositionData(0, 0, archStartTrigger, 0, Define.AXIS_Z);
-                                positionList[bypassMovePosition.WorkPositionArchEndTrigger] = new Sel.PositionData(0, 0, archEndTrigger, 0, Define.AXIS_Z);
-                                positionList[bypassMovePosition.WorkPositionArchTop] = new Sel.PositionData(0, 0, archTop, 0, Define.AXIS_Z);
+                                positionList[bypassMovePosition.WorkPositionArchStartTrigger] = new Sel.PositionData(0, 0, archStartTrigger, 0, Define.AxisPatternZ);
+                                positionList[bypassMovePosition.WorkPositionArchEndTrigger] = new Sel.PositionData(0, 0, archEndTrigger, 0, Define.AxisPatternZ);
+                                positionList[bypassMovePosition.WorkPositionArchTop] = new Sel.PositionData(0, 0, archTop, 0, Define.AxisPatternZ);
                             }
                         }
                     }
@@ -141,9 +141,9 @@ namespace BranoFen.Windows.SelGenerator
                             double archEndTrigger = (double)bypassMovement.ViaPointAfter.Movement.EndTriggerZ;
                             double archTop = (double)bypassMovement.ViaPointAfter.Movement.TopZ;
 
-                            positionList[bypassMovePosition.ViaPointAfterArchStartTrigger] = new Sel.PositionData(0, 0, archStartTrigger, 0, Define.AXIS_Z);
-                            positionList[bypassMovePosition.ViaPointAfterArchEndTrigger] = new Sel.PositionData(0, 0, archEndTrigger, 0, Define.AXIS_Z);
-                            positionList[bypassMovePosition.ViaPointAfterArchTop] = new Sel.PositionData(0, 0, archTop, 0, Define.AXIS_Z);
+                            positionList[bypassMovePosition.ViaPointAfterArchStartTrigger] = new Sel.PositionData(0, 0, archStartTrigger, 0, Define.AxisPatternZ);
+                            positionList[bypassMovePosition.ViaPointAfterArchEndTrigger] = new Sel.PositionData(0, 0, archEndTrigger, 0, Define.AxisPatternZ);
+                            positionList[bypassMovePosition.ViaPointAfterArchTop] = new Sel.PositionData(0, 0, archTop, 0, Define.AxisPatternZ);
                         }
                         else if (bypassMovement.ViaPointAfter.Movement.Type == ArchType.Relative)
                         {
@@ -165,9 +165,9 @@ namespace BranoFen.Windows.SelGenerator
                                     archTop = Math.Max(workPosition.Z, viaPointAfter.Z) + (double)bypassMovement.ViaPointAfter.Movement.TopZ;
                                 }
 
-                                positionList[bypassMovePosition.ViaPointAfterArchStartTrigger] = new Sel.PositionData(0, 0, archStartTrigger, 0, Define.AXIS_Z);
-                                positionList[bypassMovePosition.ViaPointAfterArchEndTrigger] = new Sel.PositionData(0, 0, archEndTrigger, 0, Define.AXIS_Z);
-                                positionList[bypassMovePosition.ViaPointAfterArchTop] = new Sel.PositionData(0, 0, archTop, 0, Define.AXIS_Z);
+                                positionList[bypassMovePosition.ViaPointAfterArchStartTrigger] = new Sel.PositionData(0, 0, archStartTrigger, 0, Define.AxisPatternZ);
+                                positionList[bypassMovePosition.ViaPointAfterArchEndTrigger] = new Sel.PositionData(0, 0, archEndTrigger, 0, Define.AxisPatternZ);
+                                positionList[bypassMovePosition.ViaPointAfterArchTop] = new Sel.PositionData(0, 0, archTop, 0, Define.AxisPatternZ);
 
                             }
                         }
@@ -217,7 +217,7 @@ namespace BranoFen.Windows.SelGenerator
                                                 // Set the evacuation position in the Z axis.
                                                 Sel.PositionData z = new Sel.PositionData();
                                                 z.Z = (double)retractionPositionInfo.EvacuationZ;
-                                                z.AxisPattern |= Define.AXIS_Z;
+                                                z.AxisPattern |= Define.AxisPatternZ;
                                                 z.Vel = (ushort)retractionPositionInfo.Velocity;
                                                 z.Acc = (double)retractionPositionInfo.Acceleration;
                                                 z.Dcl = (double)retractionPositionInfo.Deceleration;
@@ -233,22 +233,22 @@ namespace BranoFen.Windows.SelGenerator
                                     if (retractionPositionInfo.X.HasValue == true)
                                     {
                                         newPosition.X = (double)retractionPositionInfo.X;
-                                        newPosition.AxisPattern |= Define.AXIS_X;
+                                        newPosition.AxisPattern |= Define.AxisPatternX;
                                     }
                                     if (retractionPositionInfo.Y.HasValue == true)
                                     {
                                         newPosition.Y = (double)retractionPositionInfo.Y;
-                                        newPosition.AxisPattern |= Define.AXIS_Y;
+                                        newPosition.AxisPattern |= Define.AxisPatternY;
                                     }
                                     if (retractionPositionInfo.Z.HasValue == true)
                                     {
                                         newPosition.Z = (double)retractionPositionInfo.Z;
-                                        newPosition.AxisPattern |= Define.AXIS_Z;
+                                        newPosition.AxisPattern |= Define.AxisPatternZ;
                                     }
                                     if (retractionPositionInfo.R.HasValue == true)
                                     {
                                         newPosition.R = (double)retractionPositionInfo.R;
-                                        newPosition.AxisPattern |= Define.AXIS_R;
+                                        newPosition.AxisPattern |= Define.AxisPatternR;
                                     }
 
                                     newPosition.Vel = (ushort)retractionPositionInfo.Velocity;

@@ -277,7 +277,7 @@ namespace BranoFen.Windows.SelGenerator
                             movingPathList.AddRange(this.m_selDataFuncScrewTightening.CreateArchMovingPath(startPosition.GetVector3(), endPosition.GetVector3(), archTopPositionZ));
                         }
                         break;
-                    case ArchType.None:
+                    case ArchType.CpMove:
                     default:
                         // With no arch, the move is a straight MOVL. It is drawn as a dashed line
                         // in the arch colour.
@@ -351,8 +351,8 @@ namespace BranoFen.Windows.SelGenerator
                             {   //「中心押当て」選択時
                                 PositionData checkPushStopPosition = positionList[positionList.Count - 2].GetCopy(); //安全速度に移動する位置
                                 double actualPushAmount = Math.Abs(workHeightThreadStopPosition.Z - checkPushStopPosition.Z);
-                                stepList.Add(StepData.MakeLET(specifiedNumber.LocalReal.ScrewTighteningPushDistance, actualPushAmount));
-                                if (actualPushAmount.IsZero(double.Epsilon))
+                                stepList.Add(StepData.MakeLET(null, false, null, Direct.Direct, specifiedNumber.LocalReal.ScrewTighteningPushDistance, Direct.Direct, actualPushAmount));
+                                if (MathUtility.IsZero(actualPushAmount, double.Epsilon))
                                 {
                                     throw new Exception(Resources.ErrorString0134);
                                 }
@@ -372,7 +372,7 @@ namespace BranoFen.Windows.SelGenerator
                             {   // ワーク高さ値　＞ ねじ締め停止高さ補正量 ➔ ワーク高さ値　≧　異常検出高さを満たす可能性があるため
                                 fixedZ = actionBase.GetStartPosition().Z + (conditionInfo.ErrorDetection.ScrewFloating.PermissibleAmount ?? 0.0);
                             }
-                            stepList.Add(StepData.MakeLET(specifiedNumber.LocalReal.FloatingPermissibleZ, fixedZ));
+                            stepList.Add(StepData.MakeLET(null, false, null, Direct.Direct, specifiedNumber.LocalReal.FloatingPermissibleZ, Direct.Direct, fixedZ));
 
                             stepList.Add(StepData.MakeEXSR(specifiedNumber.Subroutine.FullTightening, "Full tightening"));
 
@@ -444,8 +444,8 @@ namespace BranoFen.Windows.SelGenerator
                                 {   //「中心押当て」選択時
                                     PositionData checkPushStopPosition = positionList[positionList.Count - 2].GetCopy(); //安全速度に移動する位置
                                     double actualPushAmount = Math.Abs(nextPosition.Z - checkPushStopPosition.Z);
-                                    stepList.Add(StepData.MakeLET(specifiedNumber.LocalReal.ScrewTighteningPushDistance, actualPushAmount));
-                                    if (actualPushAmount.IsZero(double.Epsilon))
+                                    stepList.Add(StepData.MakeLET(null, false, null, Direct.Direct, specifiedNumber.LocalReal.ScrewTighteningPushDistance, Direct.Direct, actualPushAmount));
+                                    if (MathUtility.IsZero(actualPushAmount, double.Epsilon))
                                     {
                                         throw new Exception(Resources.ErrorString0134);
                                     }
@@ -515,8 +515,8 @@ namespace BranoFen.Windows.SelGenerator
                                 // end correction, so the loosening push is measured from where
                                 // tightening would have left the screw.
                                 double actualPushAmount = Math.Abs(nextPosition.Z - (checkPushStopPosition.Z - conditionInfo.TighteningMotion.ScrewTightening.SimulationCorrectAmountEndRelativeZ));
-                                stepList.Add(StepData.MakeLET(specifiedNumber.LocalReal.ScrewLoosenPushDistance, actualPushAmount));
-                                if (actualPushAmount.IsZero(double.Epsilon))
+                                stepList.Add(StepData.MakeLET(null, false, null, Direct.Direct, specifiedNumber.LocalReal.ScrewLoosenPushDistance, Direct.Direct, actualPushAmount));
+                                if (MathUtility.IsZero(actualPushAmount, double.Epsilon))
                                 {
                                     throw new Exception(Resources.ErrorString0136);
                                 }

@@ -38,7 +38,7 @@ namespace BranoFen.Windows.SelGenerator
                     // Both start signal types give one outport, which is used the same way for the
                     // on/off steps below.
                     int startSignalOutportNumber;
-                    if (m_project.ScrewTighteningSpecification.Driver.StartSignal.Type == StartSignalType.Individual)
+                    if (m_project.ScrewTighteningSpecification.Driver.StartSignal.Type == ScrewTighteningSpecification.ScrewTighteningDriver.StartSignalType.Individual)
                     {
                         startSignalOutportNumber = (int)m_project.ScrewTighteningSpecification.Driver.StartSignal.Individual.ForwardStartSignalOutportNumber;
                     }
@@ -51,9 +51,9 @@ namespace BranoFen.Windows.SelGenerator
                     // start signal is off.
                     stepList.Add(StepData.MakeIFEQ(null, true, startSignalOutportNumber, Direct.None, specifiedNumber.LocalInt.FixedToZero, Direct.None,
                         0, Direct.None, null, string.Empty));
-                    // This clearing step is only needed when the torque-up signal resets by
-                    // switching the driving signal off.
-                    if (m_project.ScrewTighteningSpecification.Driver.TorqueupSignal.ResetType == TorqueupSignalResetType.DrivingSignalOff)
+                    // This clearing step is only needed when the torque-up signal resets by a
+                    // pulse on its own reset output.
+                    if (m_project.ScrewTighteningSpecification.Driver.TorqueupSignal.ResetType == ScrewTighteningSpecification.ScrewTighteningDriver.ResetType.OutputResetPulse)
                     {
                         stepList.Add(StepData.MakeEXSR(specifiedNumber.Subroutine.ClearTorqueupSignal, string.Empty));
                     }

@@ -48,21 +48,21 @@ namespace BranoFen.Windows.SelGenerator
                     // Each wait is wrapped in an IF greater than zero, so a wait time of zero or
                     // less emits no TIMW at run time and the step is skipped rather than run with
                     // a zero or negative time.
-                    stepList.Add(StepData.MakeIFGT(
-                        direct: Direct.POS,
-                        value1: specifiedNumber.LocalReal.BeforeScrewLoosenWaitTime,
-                        register1: Direct.POS,
-                        value2: 0,
-                        register2: Direct.POS,
-                        value3: null));
-                    stepList.Add(StepData.MakeTIMW(
-                        indirect: Indirect.POS,
-                        value1: specifiedNumber.LocalReal.BeforeScrewLoosenWaitTime,
-                        register1: Direct.POS,
-                        value2: null));
+                    stepList.Add(StepData.MakeIFGT(null, false, null,
+                        directOpe1: Direct.POS,
+                        variableNumber: specifiedNumber.LocalReal.BeforeScrewLoosenWaitTime,
+                        directOpe2: Direct.POS,
+                        value: 0,
+                        directPst: Direct.POS,
+                        pst: null));
+                    stepList.Add(StepData.MakeTIMW(null, false, null,
+                        indirectOpe1: Indirect.POS,
+                        time: specifiedNumber.LocalReal.BeforeScrewLoosenWaitTime,
+                        directPst: Direct.POS,
+                        pst: null));
                     stepList.Add(StepData.MakeEDIF(
-                        value: Direct.POS,
-                        type: null));
+                        directPst: Direct.POS,
+                        pst: null));
 
                     // Speed and direction are set before the start signal is turned on, so the
                     // driver starts rotating with the unscrew settings instead of whatever the
@@ -80,7 +80,7 @@ namespace BranoFen.Windows.SelGenerator
                     // reverse output; common wiring uses one output for both directions and the
                     // direction setting chosen above decides the rotation.
                     if (m_project.ScrewTighteningSpecification.Driver.StartSignal.Type ==
-                        ProjectFileHandling.Project.StartSignal.Type.INDIVIDUAL)
+                        ScrewTighteningSpecification.ScrewTighteningDriver.StartSignalType.Individual)
                     {
                         startSignalOutportNumber = (int)m_project.ScrewTighteningSpecification.Driver.StartSignal.Individual.ReverseStartSignalOutportNumber;
                     }
@@ -90,55 +90,55 @@ namespace BranoFen.Windows.SelGenerator
                     }
 
                     // Loosen
-                    stepList.Add(StepData.MakeIFGT(
-                        direct: Direct.POS,
-                        value1: specifiedNumber.LocalInt.ScrewLoosenPushCurrentLimit,
-                        register1: Direct.POS,
-                        value2: 0,
-                        register2: Direct.POS,
-                        value3: null));
+                    stepList.Add(StepData.MakeIFGT(null, false, null,
+                        directOpe1: Direct.POS,
+                        variableNumber: specifiedNumber.LocalInt.ScrewLoosenPushCurrentLimit,
+                        directOpe2: Direct.POS,
+                        value: 0,
+                        directPst: Direct.POS,
+                        pst: null));
                     // The push-current limit is set on axis 4, the same axis selected by GRP 4, so
                     // the limited push acts on the Z axis the start signal drives against.
-                    stepList.Add(StepData.MakePTRQ(
-                        direct: Direct.POS,
-                        axisNumber: 4,
-                        indirect: Indirect.POS,
-                        number: specifiedNumber.LocalInt.ScrewLoosenPushCurrentLimit,
-                        register: 0,
-                        value3: null));
+                    stepList.Add(StepData.MakePTRQ(null, false, null,
+                        directOpe1: Direct.POS,
+                        axisPattern: 4,
+                        indirectOpe2: Indirect.POS,
+                        ratio: specifiedNumber.LocalInt.ScrewLoosenPushCurrentLimit,
+                        directPst: 0,
+                        pst: null));
                     // PAPR sets push distance and velocity from local variables; it must come
                     // before PUSH, which uses these values when pressing toward the end position.
-                    stepList.Add(StepData.MakePAPR(
-                        direct: Indirect.POS,
-                        value1: specifiedNumber.LocalReal.ScrewLoosenPushDistance,
-                        indirect2: Indirect.POS,
-                        value2: specifiedNumber.LocalInt.ScrewLoosenPushVelocity,
-                        register2: Direct.POS,
-                        value3: null));
+                    stepList.Add(StepData.MakePAPR(null, false, null,
+                        indirectOpe1: Indirect.POS,
+                        distance: specifiedNumber.LocalReal.ScrewLoosenPushDistance,
+                        indirectOpe2: Indirect.POS,
+                        velocity: specifiedNumber.LocalInt.ScrewLoosenPushVelocity,
+                        directPst: Direct.POS,
+                        pst: null));
                     // The start signal is turned on just before the axis moves in both branches,
                     // so the driver rotates during the whole push or move and not before it.
                     stepList.Add(StepData.MakeBTON(startSignalOutportNumber));
-                    stepList.Add(StepData.MakePUSH(
-                        cond: null,
-                        indirect: Indirect.POS,
-                        number: specifiedNumber.LocalInt.UnscrewEndPositionNumber,
-                        register: Direct.POS,
-                        value2: null));
+                    stepList.Add(StepData.MakePUSH(null, false,
+                        cnd: null,
+                        indirectOpe1: Indirect.POS,
+                        positionNumber: specifiedNumber.LocalInt.UnscrewEndPositionNumber,
+                        directPst: Direct.POS,
+                        pst: null));
                     // A push current limit of zero or less skips the torque limit and push, and a
                     // plain position move to the same end position is used instead.
                     stepList.Add(StepData.MakeELSE(
-                        value: Direct.POS,
-                        type: null));
+                        directPst: Direct.POS,
+                        pst: null));
                     stepList.Add(StepData.MakeBTON(startSignalOutportNumber));
-                    stepList.Add(StepData.MakeMOVP(
-                        cond: null,
-                        indirect: Indirect.POS,
-                        number: specifiedNumber.LocalInt.UnscrewEndPositionNumber,
-                        register: Direct.POS,
-                        value2: null));
+                    stepList.Add(StepData.MakeMOVP(null, false,
+                        cnd: null,
+                        indirectOpe1: Indirect.POS,
+                        positionNumber: specifiedNumber.LocalInt.UnscrewEndPositionNumber,
+                        directPst: Direct.POS,
+                        pst: null));
                     stepList.Add(StepData.MakeEDIF(
-                        value: Direct.POS,
-                        type: null));
+                        directPst: Direct.POS,
+                        pst: null));
 
                     // Common
                     stepList.Add(StepData.MakeBTOF(startSignalOutportNumber));
@@ -146,21 +146,21 @@ namespace BranoFen.Windows.SelGenerator
                     // returning, so callers that move other axes are not left with only the Z axis
                     // selected.
                     stepList.Add(StepData.MakeGRP(m_project.AxisPattern, "All axes"));
-                    stepList.Add(StepData.MakeIFGT(
-                        direct: Direct.POS,
-                        value1: specifiedNumber.LocalReal.AfterScrewLoosenWaitTime,
-                        register1: Direct.POS,
-                        value2: 0,
-                        register2: Direct.POS,
-                        value3: null));
-                    stepList.Add(StepData.MakeTIMW(
-                        indirect: Indirect.POS,
-                        value1: specifiedNumber.LocalReal.AfterScrewLoosenWaitTime,
-                        register1: Direct.POS,
-                        value2: null));
+                    stepList.Add(StepData.MakeIFGT(null, false, null,
+                        directOpe1: Direct.POS,
+                        variableNumber: specifiedNumber.LocalReal.AfterScrewLoosenWaitTime,
+                        directOpe2: Direct.POS,
+                        value: 0,
+                        directPst: Direct.POS,
+                        pst: null));
+                    stepList.Add(StepData.MakeTIMW(null, false, null,
+                        indirectOpe1: Indirect.POS,
+                        time: specifiedNumber.LocalReal.AfterScrewLoosenWaitTime,
+                        directPst: Direct.POS,
+                        pst: null));
                     stepList.Add(StepData.MakeEDIF(
-                        value: Direct.POS,
-                        type: null));
+                        directPst: Direct.POS,
+                        pst: null));
                     stepList.Add(StepData.MakeEDSR());
 
                     #endregion
@@ -202,7 +202,7 @@ namespace BranoFen.Windows.SelGenerator
                     // Same output selection as unscrewing: bit fitting also rotates in reverse, so
                     // individual wiring uses the reverse start output.
                     if (m_project.ScrewTighteningSpecification.Driver.StartSignal.Type ==
-                        ProjectFileHandling.Project.StartSignal.Type.INDIVIDUAL)
+                        ScrewTighteningSpecification.ScrewTighteningDriver.StartSignalType.Individual)
                     {
                         startSignalOutportNumber = (int)m_project.ScrewTighteningSpecification.Driver.StartSignal.Individual.ReverseStartSignalOutportNumber;
                     }
@@ -213,41 +213,41 @@ namespace BranoFen.Windows.SelGenerator
                     
                     // Bit reverse rotation
                     stepList.Add(StepData.MakeBTON(startSignalOutportNumber));
-                    stepList.Add(StepData.MakeIFGT(
-                        direct: Direct.POS,
-                        value1: specifiedNumber.LocalReal.BitFittingRotationTime,
-                        register1: Direct.POS,
-                        value2: 0,
-                        register2: Direct.POS,
-                        value3: null));
-                    stepList.Add(StepData.MakeTIMW(
-                        indirect: Indirect.POS,
-                        value1: specifiedNumber.LocalReal.BitFittingRotationTime,
-                        register1: Direct.POS,
-                        value2: null));
+                    stepList.Add(StepData.MakeIFGT(null, false, null,
+                        directOpe1: Direct.POS,
+                        variableNumber: specifiedNumber.LocalReal.BitFittingRotationTime,
+                        directOpe2: Direct.POS,
+                        value: 0,
+                        directPst: Direct.POS,
+                        pst: null));
+                    stepList.Add(StepData.MakeTIMW(null, false, null,
+                        indirectOpe1: Indirect.POS,
+                        time: specifiedNumber.LocalReal.BitFittingRotationTime,
+                        directPst: Direct.POS,
+                        pst: null));
                     stepList.Add(StepData.MakeEDIF(
-                        value: Direct.POS,
-                        type: null));
+                        directPst: Direct.POS,
+                        pst: null));
                     // The start signal is turned off before the after-fitting wait, so the wait
                     // runs with the driver stopped.
                     stepList.Add(StepData.MakeBTOF(startSignalOutportNumber));
 
                     // After the bit fitting
-                    stepList.Add(StepData.MakeIFGT(
-                        direct: Direct.POS,
-                        value1: specifiedNumber.LocalReal.AfterBitFittingWaitTime,
-                        register1: Direct.POS,
-                        value2: 0,
-                        register2: Direct.POS,
-                        value3: null));
-                    stepList.Add(StepData.MakeTIMW(
-                        indirect: Indirect.POS,
-                        value1: specifiedNumber.LocalReal.AfterBitFittingWaitTime,
-                        register1: Direct.POS,
-                        value2: null));
+                    stepList.Add(StepData.MakeIFGT(null, false, null,
+                        directOpe1: Direct.POS,
+                        variableNumber: specifiedNumber.LocalReal.AfterBitFittingWaitTime,
+                        directOpe2: Direct.POS,
+                        value: 0,
+                        directPst: Direct.POS,
+                        pst: null));
+                    stepList.Add(StepData.MakeTIMW(null, false, null,
+                        indirectOpe1: Indirect.POS,
+                        time: specifiedNumber.LocalReal.AfterBitFittingWaitTime,
+                        directPst: Direct.POS,
+                        pst: null));
                     stepList.Add(StepData.MakeEDIF(
-                        value: Direct.POS,
-                        type: null));
+                        directPst: Direct.POS,
+                        pst: null));
                     stepList.Add(StepData.MakeEDSR());
 
                     #endregion
@@ -287,7 +287,7 @@ namespace BranoFen.Windows.SelGenerator
                     // Driving rotates forward, so individual wiring uses the forward start output;
                     // common wiring shares one output and relies on the direction set above.
                     if (m_project.ScrewTighteningSpecification.Driver.StartSignal.Type ==
-                        ProjectFileHandling.Project.StartSignal.Type.INDIVIDUAL)
+                        ScrewTighteningSpecification.ScrewTighteningDriver.StartSignalType.Individual)
                     {
                         startSignalOutportNumber = (int)m_project.ScrewTighteningSpecification.Driver.StartSignal.Individual.ForwardStartSignalOutportNumber;
                     }
@@ -297,71 +297,71 @@ namespace BranoFen.Windows.SelGenerator
                     }
 
                     // Driving
-                    stepList.Add(StepData.MakeIFGT(
-                        direct: Direct.POS,
-                        value1: specifiedNumber.LocalInt.DrivingPushCurrentLimit,
-                        register1: Direct.POS,
-                        value2: 0,
-                        register2: Direct.POS,
-                        value3: null));
+                    stepList.Add(StepData.MakeIFGT(null, false, null,
+                        directOpe1: Direct.POS,
+                        variableNumber: specifiedNumber.LocalInt.DrivingPushCurrentLimit,
+                        directOpe2: Direct.POS,
+                        value: 0,
+                        directPst: Direct.POS,
+                        pst: null));
                     // As in unscrewing, axis 4 is the pushing axis; the limit bounds the push
                     // current while the screw is driven in.
-                    stepList.Add(StepData.MakePTRQ(
-                        direct: Direct.POS,
-                        axisNumber: 4,
-                        indirect: Indirect.POS,
-                        number: specifiedNumber.LocalInt.DrivingPushCurrentLimit,
-                        register: 0,
-                        value3: null));
-                    stepList.Add(StepData.MakePAPR(
-                        direct: Indirect.POS,
-                        value1: specifiedNumber.LocalReal.DrivingPushDistance,
-                        indirect2: Indirect.POS,
-                        value2: specifiedNumber.LocalInt.DrivingPushVelocity,
-                        register2: Direct.POS,
-                        value3: null));
+                    stepList.Add(StepData.MakePTRQ(null, false, null,
+                        directOpe1: Direct.POS,
+                        axisPattern: 4,
+                        indirectOpe2: Indirect.POS,
+                        ratio: specifiedNumber.LocalInt.DrivingPushCurrentLimit,
+                        directPst: 0,
+                        pst: null));
+                    stepList.Add(StepData.MakePAPR(null, false, null,
+                        indirectOpe1: Indirect.POS,
+                        distance: specifiedNumber.LocalReal.DrivingPushDistance,
+                        indirectOpe2: Indirect.POS,
+                        velocity: specifiedNumber.LocalInt.DrivingPushVelocity,
+                        directPst: Direct.POS,
+                        pst: null));
                     // The start signal goes on immediately before PUSH or MOVP so the screw turns
                     // only while the axis advances toward the driving end position.
                     stepList.Add(StepData.MakeBTON(startSignalOutportNumber));
-                    stepList.Add(StepData.MakePUSH(
-                        cond: null,
-                        indirect: Indirect.POS,
-                        number: specifiedNumber.LocalInt.DrivingEndPositionNumber,
-                        register: Direct.POS,
-                        value2: null));
+                    stepList.Add(StepData.MakePUSH(null, false,
+                        cnd: null,
+                        indirectOpe1: Indirect.POS,
+                        positionNumber: specifiedNumber.LocalInt.DrivingEndPositionNumber,
+                        directPst: Direct.POS,
+                        pst: null));
                     // With no positive push current limit, the axis moves to the end position with
                     // a normal move instead of a current-limited push.
                     stepList.Add(StepData.MakeELSE(
-                        value: Direct.POS,
-                        type: null));
+                        directPst: Direct.POS,
+                        pst: null));
                     stepList.Add(StepData.MakeBTON(startSignalOutportNumber));
-                    stepList.Add(StepData.MakeMOVP(
-                        cond: null,
-                        indirect: Indirect.POS,
-                        number: specifiedNumber.LocalInt.DrivingEndPositionNumber,
-                        register: Direct.POS,
-                        value2: null));
+                    stepList.Add(StepData.MakeMOVP(null, false,
+                        cnd: null,
+                        indirectOpe1: Indirect.POS,
+                        positionNumber: specifiedNumber.LocalInt.DrivingEndPositionNumber,
+                        directPst: Direct.POS,
+                        pst: null));
                     stepList.Add(StepData.MakeEDIF(
-                        value: Direct.POS,
-                        type: null));
+                        directPst: Direct.POS,
+                        pst: null));
 
                     // After driving
                     stepList.Add(StepData.MakeBTOF(startSignalOutportNumber));
-                    stepList.Add(StepData.MakeIFGT(
-                        direct: Direct.POS,
-                        value1: specifiedNumber.LocalReal.AfterDrivingWaitTime,
-                        register1: Direct.POS,
-                        value2: 0,
-                        register2: Direct.POS,
-                        value3: null));
-                    stepList.Add(StepData.MakeTIMW(
-                        indirect: Indirect.POS,
-                        value1: specifiedNumber.LocalReal.AfterDrivingWaitTime,
-                        register1: Direct.POS,
-                        value2: null));
+                    stepList.Add(StepData.MakeIFGT(null, false, null,
+                        directOpe1: Direct.POS,
+                        variableNumber: specifiedNumber.LocalReal.AfterDrivingWaitTime,
+                        directOpe2: Direct.POS,
+                        value: 0,
+                        directPst: Direct.POS,
+                        pst: null));
+                    stepList.Add(StepData.MakeTIMW(null, false, null,
+                        indirectOpe1: Indirect.POS,
+                        time: specifiedNumber.LocalReal.AfterDrivingWaitTime,
+                        directPst: Direct.POS,
+                        pst: null));
                     stepList.Add(StepData.MakeEDIF(
-                        value: Direct.POS,
-                        type: null));
+                        directPst: Direct.POS,
+                        pst: null));
                     stepList.Add(StepData.MakeEDSR());
 
                     #endregion

@@ -193,7 +193,7 @@ namespace BranoFen.Windows.SelGenerator
                     stepList.AddRange(StepData.MakeLineComment(string.Format("[{0:D4}]", 0), true));
 
                     // ワークホーム帰還
-                    stepList.Add(StepData.MakeEXSR(null, false, null, Direct.None, specifiedNumber.Subroutine.WorkHomeReturn, Direct.None, specifiedNumber.LocalFlag.CompleteWorkHomeMove, description: "Move to work home"));
+                    stepList.Add(StepData.MakeEXSR(null, false, null, Direct.None, specifiedNumber.Subroutine.WorkHomeReturn, Direct.None, specifiedNumber.LocalFlag.CompleteWorkHomeMove, comment: "Move to work home"));
 
                     // 移動先の座標
                     var lastActionPoint = m_project.ActionList[0].GetStartPosition();
@@ -248,7 +248,7 @@ namespace BranoFen.Windows.SelGenerator
                             }
                             break;
                     }
-                    if (driver.TorqueupSignal.ResetType == ScrewTighteningSpecification.ScrewTighteningDriver.TorqueupSignalResetType.OutputResetSignal)
+                    if (driver.TorqueupSignal.ResetType == ScrewTighteningSpecification.ScrewTighteningDriver.ResetType.OutputResetPulse)
                     {
                         offList.Add((int)driver.TorqueupSignal.ResetSignalOutportNumber);
                     }

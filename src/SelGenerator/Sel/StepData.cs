@@ -472,7 +472,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="cnd">条件</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeConditionLine(Ext? ext, bool not, int cnd, string comment)
+        public static StepData MakeConditionLine(Ext? ext, bool not, int cnd, string comment = "")
         {
             // This row has a condition but no command or operands. Only Ext, Not, Cnd and Comment
             // are filled in.
@@ -552,7 +552,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="value">値</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeLET(int variableNumber, int value, string comment)
+        public static StepData MakeLET(int variableNumber, int value, string comment = "")
         {
             StepData data = new StepData()
             {
@@ -579,7 +579,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeLET(Ext? ext, bool not, int? cnd, Direct directOpe1, int variableNumber, Direct directOpe2, double value, Direct directPst, int? pst, string comment)
+        public static StepData MakeLET(Ext? ext, bool not, int? cnd, Direct directOpe1, int variableNumber, Direct directOpe2, double value, Direct directPst = default, int? pst = null, string comment = "")
         {
             // The Direct parameters, here and in the other builders, only select an overload.
             // Their values are never read.
@@ -606,7 +606,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeLET(Ext? ext, bool not, int? cnd, Direct directOpe1, int variableNumber, Indirect indirectOpe2, int value, Direct directPst, int? pst, string comment)
+        public static StepData MakeLET(Ext? ext, bool not, int? cnd, Direct directOpe1, int variableNumber, Indirect indirectOpe2, int value, Direct directPst = default, int? pst = null, string comment = "")
         {
             string sOperand1 = StringUtility.ToString(variableNumber);
             // In every builder, a leading "*" marks an indirect operand. The Indirect parameter
@@ -690,7 +690,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="value">値</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeDIV(int variableNumber, int value, string comment)
+        public static StepData MakeDIV(int variableNumber, int value, string comment = "")
         {
             StepData data = new StepData()
             {
@@ -719,7 +719,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeIFEQ(Ext? ext, bool not, int? cnd, Direct directOpe1, int variableNumber, Direct directOpe2, int value, Direct directPst, int? pst, string comment)
+        public static StepData MakeIFEQ(Ext? ext, bool not, int? cnd, Direct directOpe1, int variableNumber, Direct directOpe2, int value, Direct directPst = default, int? pst = null, string comment = "")
         {
             string sOperand1 = StringUtility.ToString(variableNumber);
             string sOperand2 = StringUtility.ToString(value);
@@ -742,7 +742,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeIFNE(Ext? ext, bool not, int? cnd, Direct directOpe1, int variableNumber, Indirect indirectOpe2, int value, Direct directPst, int? pst, string comment)
+        public static StepData MakeIFNE(Ext? ext, bool not, int? cnd, Direct directOpe1, int variableNumber, Indirect indirectOpe2, int value, Direct directPst = default, int? pst = null, string comment = "")
         {
             string sOperand1 = StringUtility.ToString(variableNumber);
             string sOperand2 = "*" + StringUtility.ToString(value);
@@ -765,7 +765,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeIFLE(Ext? ext, bool not, int? cnd, Direct directOpe1, int variableNumber, Indirect indirectOpe2, int value, Direct directPst, int? pst, string comment)
+        public static StepData MakeIFLE(Ext? ext, bool not, int? cnd, Direct directOpe1, int variableNumber, Indirect indirectOpe2, int value, Direct directPst = default, int? pst = null, string comment = "")
         {
             string sOperand1 = StringUtility.ToString(variableNumber);
             string sOperand2 = "*" + StringUtility.ToString(value);
@@ -788,7 +788,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeIFGT(Ext? ext, bool not, int? cnd, Direct directOpe1, int variableNumber, Direct directOpe2, int value, Direct directPst, int? pst, string comment)
+        public static StepData MakeIFGT(Ext? ext, bool not, int? cnd, Direct directOpe1, int variableNumber, Direct directOpe2, int value, Direct directPst = default, int? pst = null, string comment = "")
         {
             string sOperand1 = StringUtility.ToString(variableNumber);
             string sOperand2 = StringUtility.ToString(value);
@@ -804,7 +804,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeELSE(Direct directPst, int? pst, string comment)
+        public static StepData MakeELSE(Direct directPst = default, int? pst = null, string comment = "")
         {
             string sPst = StringUtility.ToString(pst);
 
@@ -819,7 +819,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeEDIF(Direct directPst, int? pst, string comment)
+        public static StepData MakeEDIF(Direct directPst = default, int? pst = null, string comment = "")
         {
             string sPst = StringUtility.ToString(pst);
 
@@ -841,7 +841,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeDWEQ(Ext? ext, bool not, int? cnd, Direct directOpe1, int variableNumber, Direct directOpe2, int value, Direct directPst, int? pst, string comment)
+        public static StepData MakeDWEQ(Ext? ext, bool not, int? cnd, Direct directOpe1, int variableNumber, Direct directOpe2, int value, Direct directPst = default, int? pst = null, string comment = "")
         {
             string sOperand1 = StringUtility.ToString(variableNumber);
             string sOperand2 = StringUtility.ToString(value);
@@ -864,7 +864,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeDWNE(Ext? ext, bool not, int? cnd, Direct directOpe1, int variableNumber, Indirect indirectOpe2, int value, Direct directPst, int? pst, string comment)
+        public static StepData MakeDWNE(Ext? ext, bool not, int? cnd, Direct directOpe1, int variableNumber, Indirect indirectOpe2, int value, Direct directPst = default, int? pst = null, string comment = "")
         {
             string sOperand1 = StringUtility.ToString(variableNumber);
             string sOperand2 = "*" + StringUtility.ToString(value);
@@ -880,7 +880,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="value">値</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeDWLT(int variableNumber, int value, string comment)
+        public static StepData MakeDWLT(int variableNumber, int value, string comment = "")
         {
             StepData data = new StepData()
             {
@@ -897,7 +897,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// EDDOコマンドを作成します
         /// </summary>
         /// <returns>データ1行分</returns>
-        public static StepData MakeEDDO(string comment)
+        public static StepData MakeEDDO(string comment = "")
         {
             StepData data = new StepData()
             {
@@ -918,7 +918,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeLEAV(Ext? ext, bool not, int? cnd, Direct directPst, int? pst, string comment)
+        public static StepData MakeLEAV(Ext? ext, bool not, int? cnd, Direct directPst = default, int? pst = null, string comment = "")
         {
             string sPst = StringUtility.ToString(pst);
 
@@ -933,7 +933,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="subroutineNumber">サブルーチン番号</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeBGSR(int subroutineNumber, string comment)
+        public static StepData MakeBGSR(int subroutineNumber, string comment = "")
         {
             StepData data = new StepData()
             {
@@ -950,7 +950,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// </summary>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeEDSR(string comment)
+        public static StepData MakeEDSR(string comment = "")
         {
             StepData data = new StepData()
             {
@@ -967,7 +967,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="subroutineNumber">サブルーチン番号</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeEXSR(int subroutineNumber, string comment)
+        public static StepData MakeEXSR(int subroutineNumber, string comment = "")
         {
             StepData data = new StepData()
             {
@@ -991,7 +991,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeEXSR(Ext? ext, bool not, int? cnd, Direct directOpe1, int subroutineNumber, Direct directPst, int? pst, string comment)
+        public static StepData MakeEXSR(Ext? ext, bool not, int? cnd, Direct directOpe1, int subroutineNumber, Direct directPst = default, int? pst = null, string comment = "")
         {
             string sOperand1 = StringUtility.ToString(subroutineNumber);
             string sPst = StringUtility.ToString(pst);
@@ -1007,7 +1007,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="portNumber">ポート番号</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeBTON(int portNumber, string comment)
+        public static StepData MakeBTON(int portNumber, string comment = "")
         {
             StepData data = new StepData()
             {
@@ -1033,7 +1033,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeBTON(Ext? ext, bool not, int? cnd, Direct directOpe1, int startPortNumber, Direct directOpe2, int? endPortNumber, Direct directPst, int? pst, string comment)
+        public static StepData MakeBTON(Ext? ext, bool not, int? cnd, Direct directOpe1, int startPortNumber, Direct directOpe2, int? endPortNumber, Direct directPst = default, int? pst = null, string comment = "")
         {
             string sOperand1 = StringUtility.ToString(startPortNumber);
             string sOperand2 = StringUtility.ToString(endPortNumber);
@@ -1056,7 +1056,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeBTON(Ext? ext, bool not, int? cnd, Indirect indirectOpe1, int startPortNumber, Indirect indirectOpe2, int? endPortNumber, Direct directPst, int? pst, string comment)
+        public static StepData MakeBTON(Ext? ext, bool not, int? cnd, Indirect indirectOpe1, int startPortNumber, Indirect indirectOpe2, int? endPortNumber, Direct directPst = default, int? pst = null, string comment = "")
         {
             string sOperand1 = "*" + StringUtility.ToString(startPortNumber);
             // A null end port leaves the second operand empty instead of writing a lone "*".
@@ -1072,7 +1072,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="portNumber">ポート番号</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeBTOF(int portNumber, string comment)
+        public static StepData MakeBTOF(int portNumber, string comment = "")
         {
             StepData data = new StepData()
             {
@@ -1098,7 +1098,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeBTOF(Ext? ext, bool not, int? cnd, Direct directOpe1, int startPortNumber, Direct directOpe2, int? endPortNumber, Direct directPst, int? pst, string comment)
+        public static StepData MakeBTOF(Ext? ext, bool not, int? cnd, Direct directOpe1, int startPortNumber, Direct directOpe2, int? endPortNumber, Direct directPst = default, int? pst = null, string comment = "")
         {
             string sOperand1 = StringUtility.ToString(startPortNumber);
             string sOperand2 = StringUtility.ToString(endPortNumber);
@@ -1121,7 +1121,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeBTOF(Ext? ext, bool not, int? cnd, Indirect indirectOpe1, int startPortNumber, Indirect indirectOpe2, int? endPortNumber, Direct directPst, int? pst, string comment)
+        public static StepData MakeBTOF(Ext? ext, bool not, int? cnd, Indirect indirectOpe1, int startPortNumber, Indirect indirectOpe2, int? endPortNumber, Direct directPst = default, int? pst = null, string comment = "")
         {
             string sOperand1 = "*" + StringUtility.ToString(startPortNumber);
             string sOperand2 = endPortNumber == null ? string.Empty : "*" + StringUtility.ToString(endPortNumber);
@@ -1137,7 +1137,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="period">時間</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeBTPN(int portNumber, double period, string comment)
+        public static StepData MakeBTPN(int portNumber, double period, string comment = "")
         {
             StepData data = new StepData()
             {
@@ -1156,7 +1156,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="portNumber">ポート番号</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeWTON(int portNumber, string comment)
+        public static StepData MakeWTON(int portNumber, string comment = "")
         {
             StepData data = new StepData()
             {
@@ -1212,7 +1212,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeWTON(Ext? ext, bool not, int? cnd, Direct directOpe1, int portNumber, Indirect indirectOpe2, int timeout, Direct directPst, int? pst, string comment)
+        public static StepData MakeWTON(Ext? ext, bool not, int? cnd, Direct directOpe1, int portNumber, Indirect indirectOpe2, int timeout, Direct directPst = default, int? pst = null, string comment = "")
         {
             string sOperand1 = StringUtility.ToString(portNumber);
             string sOperand2 = "*" + StringUtility.ToString(timeout);
@@ -1235,7 +1235,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeWTON(Ext? ext, bool not, int? cnd, Indirect indirectOpe1, int portNumber, Direct directOpe2, double? timeout, Direct directPst, int? pst, string comment)
+        public static StepData MakeWTON(Ext? ext, bool not, int? cnd, Indirect indirectOpe1, int portNumber, Direct directOpe2, double? timeout, Direct directPst = default, int? pst = null, string comment = "")
         {
             string sOperand1 = "*" + StringUtility.ToString(portNumber);
             string sOperand2 = string.Empty;
@@ -1254,7 +1254,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="portNumber">ポート番号</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeWTOF(int portNumber, string comment)
+        public static StepData MakeWTOF(int portNumber, string comment = "")
         {
             StepData data = new StepData()
             {
@@ -1306,7 +1306,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeWTOF(Ext? ext, bool not, int? cnd, Indirect indirectOpe1, int portNumber, Direct directOpe2, double? timeout, Direct directPst, int? pst, string comment)
+        public static StepData MakeWTOF(Ext? ext, bool not, int? cnd, Indirect indirectOpe1, int portNumber, Direct directOpe2, double? timeout, Direct directPst = default, int? pst = null, string comment = "")
         {
             string sOperand1 = "*" + StringUtility.ToString(portNumber);
             string sOperand2 = string.Empty;
@@ -1335,7 +1335,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeIN(Ext? ext, bool not, int? cnd, Indirect indirectOpe1, int startPortNumber, Indirect indirectOpe2, int endPortNumber, Direct directPst, int? pst, string comment)
+        public static StepData MakeIN(Ext? ext, bool not, int? cnd, Indirect indirectOpe1, int startPortNumber, Indirect indirectOpe2, int endPortNumber, Direct directPst = default, int? pst = null, string comment = "")
         {
             string sOperand1 = "*" + StringUtility.ToString(startPortNumber);
             string sOperand2 = "*" + StringUtility.ToString(endPortNumber);
@@ -1351,7 +1351,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="endPortNumber">終了ポート番号</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeOUT(int startPortNumber, int endPortNumber, string comment)
+        public static StepData MakeOUT(int startPortNumber, int endPortNumber, string comment = "")
         {
             StepData data = new StepData()
             {
@@ -1372,7 +1372,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="time">時間</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeTIMW(double time, string comment)
+        public static StepData MakeTIMW(double time, string comment = "")
         {
             StepData data = new StepData()
             {
@@ -1396,7 +1396,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeTIMW(Ext? ext, bool not, int? cnd, Direct directOpe1, double time, Direct directPst, int? pst, string comment)
+        public static StepData MakeTIMW(Ext? ext, bool not, int? cnd, Direct directOpe1, double time, Direct directPst = default, int? pst = null, string comment = "")
         {
             string sOperand1 = StringUtility.ToStringDecimalDot(time, 2);
             string sPst = StringUtility.ToString(pst);
@@ -1416,7 +1416,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeTIMW(Ext? ext, bool not, int? cnd, Indirect indirectOpe1, int time, Direct directPst, int? pst, string comment)
+        public static StepData MakeTIMW(Ext? ext, bool not, int? cnd, Indirect indirectOpe1, int time, Direct directPst = default, int? pst = null, string comment = "")
         {
             // The indirect form takes an int, which is written after the "*" prefix, instead of a
             // 2-decimal time.
@@ -1528,7 +1528,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="positionNumber">位置座標番号</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeMOVP(int positionNumber, string comment)
+        public static StepData MakeMOVP(int positionNumber, string comment = "")
         {
             StepData data = new StepData()
             {
@@ -1552,7 +1552,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeMOVP(Ext? ext, bool not, int? cnd, Indirect indirectOpe1, int positionNumber, Direct directPst, int? pst, string comment)
+        public static StepData MakeMOVP(Ext? ext, bool not, int? cnd, Indirect indirectOpe1, int positionNumber, Direct directPst = default, int? pst = null, string comment = "")
         {
             string sOperand1 = "*" + StringUtility.ToString(positionNumber);
             string sPst = StringUtility.ToString(pst);
@@ -1566,7 +1566,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="positionNumber">位置座標番号</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeMOVL(int positionNumber, string comment)
+        public static StepData MakeMOVL(int positionNumber, string comment = "")
         {
             StepData data = new StepData()
             {
@@ -1715,7 +1715,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakePTRQ(Ext? ext, bool not, int? cnd, Direct directOpe1, ushort axisPattern, Indirect indirectOpe2, int ratio, Direct directPst, int? pst, string comment)
+        public static StepData MakePTRQ(Ext? ext, bool not, int? cnd, Direct directOpe1, ushort axisPattern, Indirect indirectOpe2, int ratio, Direct directPst = default, int? pst = null, string comment = "")
         {
             // The axis pattern takes the place of the first operand. There is no "*" prefix here
             // even though the second operand is indirect.
@@ -1741,7 +1741,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakePAPR(Ext? ext, bool not, int? cnd, Indirect indirectOpe1, int distance, Indirect indirectOpe2, int velocity, Direct directPst, int? pst, string comment)
+        public static StepData MakePAPR(Ext? ext, bool not, int? cnd, Indirect indirectOpe1, int distance, Indirect indirectOpe2, int velocity, Direct directPst = default, int? pst = null, string comment = "")
         {
             string sOperand1 = "*" + StringUtility.ToString(distance);
             string sOperand2 = "*" + StringUtility.ToString(velocity);
@@ -1762,7 +1762,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakePUSH(Ext? ext, bool not, int? cnd, Indirect indirectOpe1, int? positionNumber, Direct directPst, int? pst, string comment)
+        public static StepData MakePUSH(Ext? ext, bool not, int? cnd, Indirect indirectOpe1, int? positionNumber, Direct directPst = default, int? pst = null, string comment = "")
         {
             // The "*" is added even when positionNumber is null.
             string sOperand1 = "*" + StringUtility.ToString(positionNumber);
@@ -1785,7 +1785,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeCANC(Ext? ext, bool not, int? cnd, Direct directOpe1, int? portNumber, Direct directOpe2, int? type, Direct directPst, int? pst, string comment)
+        public static StepData MakeCANC(Ext? ext, bool not, int? cnd, Direct directOpe1, int? portNumber, Direct directOpe2, int? type, Direct directPst = default, int? pst = null, string comment = "")
         {
             // A null port or type is passed to StringUtility.ToString as it is.
             string sOperand1 = StringUtility.ToString(portNumber);
@@ -1809,7 +1809,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakePRED(Ext? ext, bool not, int? cnd, Direct directOpe1, ushort axisPattern, Direct directOpe2, int targetPositionNumber, Direct directPst, int? pst, string comment)
+        public static StepData MakePRED(Ext? ext, bool not, int? cnd, Direct directOpe1, ushort axisPattern, Direct directOpe2, int targetPositionNumber, Direct directPst = default, int? pst = null, string comment = "")
         {
             // As in PTRQ, the first operand is the binary axis-pattern string.
             string sAxisPattern = AxisPatternToString(axisPattern);
@@ -1857,7 +1857,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakePCPY(Ext? ext, bool not, int? cnd, Direct directOpe1, int dstPositionNumber, Indirect indirectOpe2, int srcPositionNumber, Direct directPst, int? pst, string comment)
+        public static StepData MakePCPY(Ext? ext, bool not, int? cnd, Direct directOpe1, int dstPositionNumber, Indirect indirectOpe2, int srcPositionNumber, Direct directPst = default, int? pst = null, string comment = "")
         {
             string sOperand1 = StringUtility.ToString(dstPositionNumber);
             string sOperand2 = "*" + StringUtility.ToString(srcPositionNumber);
@@ -1880,7 +1880,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakePVEL(Ext? ext, bool not, int? cnd, Direct directOpe1, int vel, Direct directOpe2, int targetPositionNumber, Direct directPst, int? pst, string comment)
+        public static StepData MakePVEL(Ext? ext, bool not, int? cnd, Direct directOpe1, int vel, Direct directOpe2, int targetPositionNumber, Direct directPst = default, int? pst = null, string comment = "")
         {
             string sOperand1 = StringUtility.ToString(vel);
             string sOperand2 = StringUtility.ToString(targetPositionNumber);
@@ -1926,7 +1926,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakePACC(Ext? ext, bool not, int? cnd, Direct directOpe1, double acc, Direct directOpe2, int targetPositionNumber, Direct directPst, int? pst, string comment)
+        public static StepData MakePACC(Ext? ext, bool not, int? cnd, Direct directOpe1, double acc, Direct directOpe2, int targetPositionNumber, Direct directPst = default, int? pst = null, string comment = "")
         {
             // A direct acceleration is written with 2 decimals, while the indirect overload writes
             // an int after "*".
@@ -1974,7 +1974,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakePDCL(Ext? ext, bool not, int? cnd, Direct directOpe1, double dcl, Direct directOpe2, int targetPositionNumber, Direct directPst, int? pst, string comment)
+        public static StepData MakePDCL(Ext? ext, bool not, int? cnd, Direct directOpe1, double dcl, Direct directOpe2, int targetPositionNumber, Direct directPst = default, int? pst = null, string comment = "")
         {
             // A direct deceleration is written with 2 decimals, while the indirect overload writes
             // an int after "*".
@@ -2091,7 +2091,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakePGET(Ext? ext, bool not, int? cnd, Direct directOpe1, int axisNumber, Indirect indirectOpe2, int positionNumber, Direct directPst, int? pst, string comment)
+        public static StepData MakePGET(Ext? ext, bool not, int? cnd, Direct directOpe1, int axisNumber, Indirect indirectOpe2, int positionNumber, Direct directPst = default, int? pst = null, string comment = "")
         {
             string sOperand1 = StringUtility.ToString(axisNumber);
             string sOperand2 = "*" + StringUtility.ToString(positionNumber);
@@ -2137,7 +2137,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakePRDQ(Ext? ext, bool not, int? cnd, Direct directOpe1, int axisNumber, Direct directOpe2, int variableNumber, Direct directPst, int? pst, string comment)
+        public static StepData MakePRDQ(Ext? ext, bool not, int? cnd, Direct directOpe1, int axisNumber, Direct directOpe2, int variableNumber, Direct directPst = default, int? pst = null, string comment = "")
         {
             string sOperand1 = StringUtility.ToString(axisNumber);
             string sOperand2 = StringUtility.ToString(variableNumber);
@@ -2160,7 +2160,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeCPEQ(Ext? ext, bool not, int? cnd, Direct directOpe1, int variableNumber, Indirect indirectOpe2, int value, Direct directPst, int? pst, string comment)
+        public static StepData MakeCPEQ(Ext? ext, bool not, int? cnd, Direct directOpe1, int variableNumber, Indirect indirectOpe2, int value, Direct directPst = default, int? pst = null, string comment = "")
         {
             string sOperand1 = StringUtility.ToString(variableNumber);
             string sOperand2 = "*" + StringUtility.ToString(value);
@@ -2183,7 +2183,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeCPNE(Ext? ext, bool not, int? cnd, Direct directOpe1, int variableNumber, Direct directOpe2, int value, Direct directPst, int? pst, string comment)
+        public static StepData MakeCPNE(Ext? ext, bool not, int? cnd, Direct directOpe1, int variableNumber, Direct directOpe2, int value, Direct directPst = default, int? pst = null, string comment = "")
         {
             string sOperand1 = StringUtility.ToString(variableNumber);
             string sOperand2 = StringUtility.ToString(value);
@@ -2206,7 +2206,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeCPGT(Ext? ext, bool not, int? cnd, Direct directOpe1, int variableNumber, Indirect indirectOpe2, int value, Direct directPst, int? pst, string comment)
+        public static StepData MakeCPGT(Ext? ext, bool not, int? cnd, Direct directOpe1, int variableNumber, Indirect indirectOpe2, int value, Direct directPst = default, int? pst = null, string comment = "")
         {
             string sOperand1 = StringUtility.ToString(variableNumber);
             string sOperand2 = "*" + StringUtility.ToString(value);
@@ -2229,7 +2229,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeCPLT(Ext? ext, bool not, int? cnd, Direct directOpe1, int variableNumber, Indirect indirectOpe2, int value, Direct directPst, int? pst, string comment)
+        public static StepData MakeCPLT(Ext? ext, bool not, int? cnd, Direct directOpe1, int variableNumber, Indirect indirectOpe2, int value, Direct directPst = default, int? pst = null, string comment = "")
         {
             string sOperand1 = StringUtility.ToString(variableNumber);
             string sOperand2 = "*" + StringUtility.ToString(value);
@@ -2248,7 +2248,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeSLCT(Ext? ext, bool not, int? cnd, Direct directPst, int? pst, string comment)
+        public static StepData MakeSLCT(Ext? ext, bool not, int? cnd, Direct directPst = default, int? pst = null, string comment = "")
         {
             string sPst = StringUtility.ToString(pst);
 
@@ -2262,7 +2262,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeEDSL(Direct directPst, int? pst, string comment)
+        public static StepData MakeEDSL(Direct directPst = default, int? pst = null, string comment = "")
         {
             string sPst = StringUtility.ToString(pst);
 
@@ -2286,7 +2286,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// <param name="pst">後処理</param>
         /// <param name="comment">コメント</param>
         /// <returns>データ1行分</returns>
-        public static StepData MakeWHEQ(Ext? ext, bool not, int? cnd, Direct directOpe1, int variableNumber, Direct directOpe2, int value, Direct directPst, int? pst, string comment)
+        public static StepData MakeWHEQ(Ext? ext, bool not, int? cnd, Direct directOpe1, int variableNumber, Direct directOpe2, int value, Direct directPst = default, int? pst = null, string comment = "")
         {
             string sOperand1 = StringUtility.ToString(variableNumber);
             string sOperand2 = StringUtility.ToString(value);
