@@ -1741,13 +1741,10 @@ namespace BranoFen.Windows.SelGenerator.Action
             distance = range;
             nearestLocation = location;
 
-            // Rounds up to the next multiple of gridSize by adding gridSize - 1 and truncating.
-            // Example with gridSize 10: X 23 gives 32 / 10 = 3.2, truncated to 3, so x is 30. X 20
-            // gives 2.9, so x stays 20.
-            int x = location.X >= 0 ? (int)((location.X + (gridSize - 1)) / gridSize) * gridSize :
-                    (int)((location.X - (gridSize - 1)) / gridSize) * gridSize;
-            int y = location.Y >= 0 ? (int)((location.Y + (gridSize - 1)) / gridSize) * gridSize :
-                    (int)((location.Y - (gridSize - 1)) / gridSize) * gridSize;
+            // Rounds up to the next multiple of gridSize. Example with gridSize 10: X 23 gives 30,
+            // X 20 stays 20, and X -21.2 gives -20.
+            int x = (int)Math.Ceiling(location.X / gridSize) * gridSize;
+            int y = (int)Math.Ceiling(location.Y / gridSize) * gridSize;
 
             Vector2 selLocation = new Vector2(0, 0);
             // Picks whichever of x and x - gridSize is closer, and a tie goes to x - gridSize
