@@ -1336,14 +1336,14 @@ namespace BranoFen.Windows.SelGenerator
         }
 
         /// <summary>
-        /// The result is the insert point plus the entity coordinate plus the block location. For
-        /// example, insert (10,0,0), block (1,1,0) and point (2,0,0) give (13,1,0).
+        /// The result is the insert point plus the entity coordinate minus the block location (its
+        /// base point). For example, insert (10,0,0), block (1,1,0) and point (2,0,0) give (11,-1,0).
         /// </summary>
         static Vector3 ConvertInsertVector(EntityInsert dxf,Vector3 vectorRelative, Vector3 vectorSource)
         {
             // Direction vectors such as ExtrusionDirectionVector pass through this same addition,
             // so they are shifted like positions.
-            return dxf.Vector + vectorSource + vectorRelative;
+            return dxf.Vector + vectorSource - vectorRelative;
         }
 
         #endregion
