@@ -3296,7 +3296,7 @@ namespace BranoFen.Windows.SelGenerator.Form
 					var r = new Rectangle(e.RowBounds.Left, e.RowBounds.Top, view.RowHeadersWidth, e.RowBounds.Height);
 					r.Inflate(-GridRowHeightMargin, -GridRowHeightMargin);
 					TextRenderer.DrawText(e.Graphics, (e.RowIndex / CountRow1Action).ToString(),
-										e.InheritedRowStyle.Font,
+										e.InheritedRowStyle.Font ?? view.Font,
 										r,
 										e.InheritedRowStyle.ForeColor,
 										TextFormatFlags.Right | TextFormatFlags.VerticalCenter);

@@ -426,7 +426,7 @@ namespace BranoFen.Windows.SelGenerator.Form
             this.comboBoxSimulationAxisSpecificParameterResolutionEncoderX.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxSimulationAxisSpecificParameterResolutionEncoderX.FormattingEnabled = true;
             this.comboBoxSimulationAxisSpecificParameterResolutionEncoderX.Name = "comboBoxSimulationAxisSpecificParameterResolutionEncoderX";
-            this.comboBoxSimulationAxisSpecificParameterResolutionEncoderX.TextChanged += new System.EventHandler(this.comboBoxSimulationAxisSpecificParameterResolutionEncoder_TextChanged);
+            this.comboBoxSimulationAxisSpecificParameterResolutionEncoderX.SelectedIndexChanged += new System.EventHandler(this.comboBoxSimulationAxisSpecificParameterResolutionEncoder_TextChanged);
             // 
             // comboBoxSimulationAxisSpecificParameterResolutionEncoderY
             // 
@@ -434,7 +434,7 @@ namespace BranoFen.Windows.SelGenerator.Form
             this.comboBoxSimulationAxisSpecificParameterResolutionEncoderY.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxSimulationAxisSpecificParameterResolutionEncoderY.FormattingEnabled = true;
             this.comboBoxSimulationAxisSpecificParameterResolutionEncoderY.Name = "comboBoxSimulationAxisSpecificParameterResolutionEncoderY";
-            this.comboBoxSimulationAxisSpecificParameterResolutionEncoderY.TextChanged += new System.EventHandler(this.comboBoxSimulationAxisSpecificParameterResolutionEncoder_TextChanged);
+            this.comboBoxSimulationAxisSpecificParameterResolutionEncoderY.SelectedIndexChanged += new System.EventHandler(this.comboBoxSimulationAxisSpecificParameterResolutionEncoder_TextChanged);
             // 
             // comboBoxSimulationAxisSpecificParameterResolutionEncoderZ
             // 
@@ -442,7 +442,7 @@ namespace BranoFen.Windows.SelGenerator.Form
             this.comboBoxSimulationAxisSpecificParameterResolutionEncoderZ.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxSimulationAxisSpecificParameterResolutionEncoderZ.FormattingEnabled = true;
             this.comboBoxSimulationAxisSpecificParameterResolutionEncoderZ.Name = "comboBoxSimulationAxisSpecificParameterResolutionEncoderZ";
-            this.comboBoxSimulationAxisSpecificParameterResolutionEncoderZ.TextChanged += new System.EventHandler(this.comboBoxSimulationAxisSpecificParameterResolutionEncoder_TextChanged);
+            this.comboBoxSimulationAxisSpecificParameterResolutionEncoderZ.SelectedIndexChanged += new System.EventHandler(this.comboBoxSimulationAxisSpecificParameterResolutionEncoder_TextChanged);
             // 
             // comboBoxSimulationAxisSpecificParameterResolutionEncoderR
             // 
@@ -450,7 +450,7 @@ namespace BranoFen.Windows.SelGenerator.Form
             this.comboBoxSimulationAxisSpecificParameterResolutionEncoderR.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxSimulationAxisSpecificParameterResolutionEncoderR.FormattingEnabled = true;
             this.comboBoxSimulationAxisSpecificParameterResolutionEncoderR.Name = "comboBoxSimulationAxisSpecificParameterResolutionEncoderR";
-            this.comboBoxSimulationAxisSpecificParameterResolutionEncoderR.TextChanged += new System.EventHandler(this.comboBoxSimulationAxisSpecificParameterResolutionEncoder_TextChanged);
+            this.comboBoxSimulationAxisSpecificParameterResolutionEncoderR.SelectedIndexChanged += new System.EventHandler(this.comboBoxSimulationAxisSpecificParameterResolutionEncoder_TextChanged);
             // 
             // comboBoxSimulationAxisSpecificParameterRatioDivisionEncoderX
             // 

@@ -1,0 +1,139 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using BranoFen.Windows.AllProject.Utility;
+using BranoFen.Windows.SelGenerator.Action;
+using BranoFen.Windows.SelGenerator.Form;
+using Xunit;
+
+namespace BranoFen.Windows.SelGenerator.Tests
+{
+    /// <summary>
+    /// The three programs start as a user starts them, and the main window makes a new project
+    /// and turns clicks in the viewer into drawing coordinates.
+    /// </summary>
+    public class StartTests
+    {
+        private static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+        }
+
+        private static object Call(object target, string name, params object[] args)
+        {
+            return target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
+        }
+
+        private static string TitleOf(SelGeneratorSpecification specification)
+        {
+            SelGeneratorSpecification saved = Settings.SelGeneratorSpecification;
+            Settings.SelGeneratorSpecification = specification;
+            try
+            {
+                using (var form = new MainForm())
+                {
+                    return form.Text;
+                }
+            }
+            finally
+            {
+                Settings.SelGeneratorSpecification = saved;
+            }
+        }
+
+        private static string Run(string command, string arguments)
+        {
+            var info = new ProcessStartInfo(command, arguments) { UseShellExecute = false, RedirectStandardOutput = true };
+            using (Process process = Process.Start(info))
+            {
+                string output = process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                return output;
+            }
+        }
+
+        [Theory]
+        [InlineData("SelGenDispense", SelGeneratorSpecification.Dispensing)]
+        [InlineData("SelGenSoldering", SelGeneratorSpecification.Soldering)]
+        [InlineData("SelGenScrewTightening", SelGeneratorSpecification.ScrewTightening)]
+        public void Program_ShowsTheMainWindowOfTheVariantItsNameGives(string assemblyName, SelGeneratorSpecification specification)
+        {
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            if (assemblyName != "SelGenDispense")
+            {
+                folder = Path.Combine(folder, "variants", assemblyName);
+            }
+            string expectedTitle = TitleOf(specification);
+
+            var info = new ProcessStartInfo("mono", "\"" + Path.Combine(folder, assemblyName + ".exe") + "\"") { UseShellExecute = false };
+            using (Process process = Process.Start(info))
+            {
+                try
+                {
+                    string title = null;
+                    for (int wait = 0; wait < 60 && title != expectedTitle; wait++)
+                    {
+                        System.Threading.Thread.Sleep(500);
+                        foreach (string window in Run("xdotool", "search --onlyvisible --pid " + process.Id + " --name .").Split('\n'))
+                        {
+                            if (window.Trim().Length > 0 && Run("xdotool", "getwindowname " + window.Trim()).TrimEnd('\n') == expectedTitle)
+                            {
+                                title = expectedTitle;
+                            }
+                        }
+                    }
+                    Assert.Equal(expectedTitle, title);
+                }
+                finally
+                {
+                    process.Kill();
+                }
+            }
+        }
+
+        [Fact]
+        public void NewProject_ShowsTheWorkHomeMoveAndMapsClicksToMillimetres()
+        {
+            using (var form = new MainForm())
+            {
+                form.Show();
+                Application.DoEvents();
+
+                // File > New: the dialog is accepted with its defaults, as a user pressing OK.
+                var timer = new Timer { Interval = 200 };
+                timer.Tick += (sender, e) =>
+                {
+                    var dialog = Application.OpenForms["NewProjectForm"];
+                    if (dialog != null)
+                    {
+                        timer.Stop();
+                        Field<Button>(dialog, "buttonOk").PerformClick();
+                    }
+                };
+                timer.Start();
+                Call(form, "newProjectMenu_Click", form, EventArgs.Empty);
+                timer.Dispose();
+                Application.DoEvents();
+
+                Project project = Field<Project>(form, "m_project");
+                Assert.Equal(1, project.ActionList.Count);
+                Assert.IsType<WorkHomeMove>(project.ActionList[0]);
+
+                // At 100 % one screen inch is one inch of drawing: 96 pixels at 96 dpi are 25.4 mm,
+                // and screen Y runs opposite to drawing Y.
+                Panel viewer = Field<Panel>(form, "panelViewer");
+                var centre = new System.Drawing.Point(viewer.Width / 2, viewer.Height / 2);
+                double dpi = Field<double>(form, "m_screenDpi");
+                var atCentre = (Vector2)Call(form, "GetViewerLocation", centre);
+                var right = (Vector2)Call(form, "GetViewerLocation", new System.Drawing.Point(centre.X + 96, centre.Y));
+                var down = (Vector2)Call(form, "GetViewerLocation", new System.Drawing.Point(centre.X, centre.Y + 96));
+                Assert.Equal(96 * 25.4 / dpi, right.X - atCentre.X, 1);
+                Assert.Equal(0.0, right.Y - atCentre.Y, 1);
+                Assert.Equal(-96 * 25.4 / dpi, down.Y - atCentre.Y, 1);
+            }
+        }
+    }
+}
