@@ -27,6 +27,8 @@ namespace BranoFen.Windows.SelGenerator.Tests
         /// </summary>
         public static List<string> Run(System.Action run, params Action<System.Windows.Forms.Form>[] answers)
         {
+            // Mono's file dialog opens in the desktop folder and complains when a new machine has none.
+            System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             var messages = new List<string>();
             var seen = new HashSet<System.Windows.Forms.Form>();
             var busy = new HashSet<System.Windows.Forms.Form>();

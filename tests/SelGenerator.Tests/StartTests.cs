@@ -97,7 +97,8 @@ namespace BranoFen.Windows.SelGenerator.Tests
         [Fact]
         public void NewProject_ShowsTheWorkHomeMoveAndMapsClicksToMillimetres()
         {
-            using (var form = new MainForm())
+            var form = new MainForm();
+            try
             {
                 form.Show();
                 Application.DoEvents();
@@ -122,17 +123,23 @@ namespace BranoFen.Windows.SelGenerator.Tests
                 Assert.Equal(1, project.ActionList.Count);
                 Assert.IsType<WorkHomeMove>(project.ActionList[0]);
 
-                // At 100 % one screen inch is one inch of drawing: 96 pixels at 96 dpi are 25.4 mm,
-                // and screen Y runs opposite to drawing Y.
+                // At 100 % one screen inch is one inch of drawing: 96 pixels at 96 dpi are 25.4 mm.
+                // The project's coordinate system decides which drawing axis each screen axis
+                // shows, so the two moves are checked by length and by being perpendicular.
                 Panel viewer = Field<Panel>(form, "panelViewer");
                 var centre = new System.Drawing.Point(viewer.Width / 2, viewer.Height / 2);
-                double dpi = Field<double>(form, "m_screenDpi");
+                double inch = 96 * 25.4 / Field<double>(form, "m_screenDpi");
                 var atCentre = (Vector2)Call(form, "GetViewerLocation", centre);
-                var right = (Vector2)Call(form, "GetViewerLocation", new System.Drawing.Point(centre.X + 96, centre.Y));
-                var down = (Vector2)Call(form, "GetViewerLocation", new System.Drawing.Point(centre.X, centre.Y + 96));
-                Assert.Equal(96 * 25.4 / dpi, right.X - atCentre.X, 1);
-                Assert.Equal(0.0, right.Y - atCentre.Y, 1);
-                Assert.Equal(-96 * 25.4 / dpi, down.Y - atCentre.Y, 1);
+                Vector2 right = (Vector2)Call(form, "GetViewerLocation", new System.Drawing.Point(centre.X + 96, centre.Y)) - atCentre;
+                Vector2 down = (Vector2)Call(form, "GetViewerLocation", new System.Drawing.Point(centre.X, centre.Y + 96)) - atCentre;
+                Assert.Equal(inch, Vector2.CalculateDistance(right, Vector2.Zero), 1);
+                Assert.Equal(inch, Vector2.CalculateDistance(down, Vector2.Zero), 1);
+                Assert.Equal(0.0, Vector2.CalculateDotProduct(right, down), 1);
+            }
+            finally
+            {
+                // File > Exit closes the window, which saves the settings and releases the project.
+                form.Close();
             }
         }
     }

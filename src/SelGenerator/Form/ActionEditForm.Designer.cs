@@ -1032,7 +1032,7 @@ namespace BranoFen.Windows.SelGenerator.Form
             // tableLayoutPanelExhalationInstructionOffPosition
             // 
             resources.ApplyResources(this.tableLayoutPanelExhalationInstructionOffPosition, "tableLayoutPanelExhalationInstructionOffPosition");
-            this.tableLayoutPanelExhalationInstructionOffPosition.Controls.Add(this.labelExhalationInstructionOffPositionUnit, 0, 0);
+            this.tableLayoutPanelExhalationInstructionOffPosition.Controls.Add(this.labelExhalationInstructionOffPositionUnit, 1, 0);
             this.tableLayoutPanelExhalationInstructionOffPosition.Controls.Add(this.numericTextBoxExhalationInstructionOffPosition, 0, 0);
             this.tableLayoutPanelExhalationInstructionOffPosition.Name = "tableLayoutPanelExhalationInstructionOffPosition";
             // 
@@ -1067,8 +1067,8 @@ namespace BranoFen.Windows.SelGenerator.Form
             // tableLayoutPanelPointDispense
             // 
             resources.ApplyResources(this.tableLayoutPanelPointDispense, "tableLayoutPanelPointDispense");
-            this.tableLayoutPanelPointDispense.Controls.Add(this.labelDispenseTimeUnit, 0, 0);
-            this.tableLayoutPanelPointDispense.Controls.Add(this.numericTextBoxDispenseTime, 0, 0);
+            this.tableLayoutPanelPointDispense.Controls.Add(this.labelDispenseTimeUnit, 2, 0);
+            this.tableLayoutPanelPointDispense.Controls.Add(this.numericTextBoxDispenseTime, 1, 0);
             this.tableLayoutPanelPointDispense.Controls.Add(this.labelDispenseTime, 0, 0);
             this.tableLayoutPanelPointDispense.Name = "tableLayoutPanelPointDispense";
             // 

@@ -1264,6 +1264,8 @@ namespace BranoFen.Windows.SelGenerator.Form
 
 		private void MainForm_FormClosed(object sender, FormClosedEventArgs e)
 		{
+			// Mono's grid raises SelectionChanged while it is disposed, after the project below is gone.
+			dataGridView.SelectionChanged -= dataGridView_SelectionChanged;
 			if (m_copyActionList != null)
 			{
 				m_copyActionList.Dispose();

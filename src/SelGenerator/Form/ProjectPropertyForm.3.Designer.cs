@@ -434,7 +434,7 @@ namespace BranoFen.Windows.SelGenerator.Form
             // tableLayoutPanelCpVel
             // 
             resources.ApplyResources(this.tableLayoutPanelCpVel, "tableLayoutPanelCpVel");
-            this.tableLayoutPanelCpVel.Controls.Add(this.numericTextBoxCpDcl, 0, 2);
+            this.tableLayoutPanelCpVel.Controls.Add(this.numericTextBoxCpDcl, 1, 2);
             this.tableLayoutPanelCpVel.Controls.Add(this.labelCpDcl, 0, 2);
             this.tableLayoutPanelCpVel.Controls.Add(this.labelCpAccUnit, 2, 1);
             this.tableLayoutPanelCpVel.Controls.Add(this.numericTextBoxCpAcc, 1, 1);

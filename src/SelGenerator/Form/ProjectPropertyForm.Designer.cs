@@ -906,8 +906,8 @@ namespace BranoFen.Windows.SelGenerator.Form
             // tableLayoutPanelPointDispense
             // 
             resources.ApplyResources(this.tableLayoutPanelPointDispense, "tableLayoutPanelPointDispense");
-            this.tableLayoutPanelPointDispense.Controls.Add(this.labelDispenseTimeUnit, 0, 0);
-            this.tableLayoutPanelPointDispense.Controls.Add(this.numericTextBoxDispenseTime, 0, 0);
+            this.tableLayoutPanelPointDispense.Controls.Add(this.labelDispenseTimeUnit, 2, 0);
+            this.tableLayoutPanelPointDispense.Controls.Add(this.numericTextBoxDispenseTime, 1, 0);
             this.tableLayoutPanelPointDispense.Controls.Add(this.labelDispenseTime, 0, 0);
             this.tableLayoutPanelPointDispense.Name = "tableLayoutPanelPointDispense";
             // 

@@ -498,8 +498,8 @@ namespace BranoFen.Windows.SelGenerator.Form
             // 
             resources.ApplyResources(this.tableLayoutPanelCenter, "tableLayoutPanelCenter");
             this.tableLayoutPanelCenter.Controls.Add(this.labelCenterY, 0, 1);
-            this.tableLayoutPanelCenter.Controls.Add(this.numericTextBoxCenterY, 0, 1);
-            this.tableLayoutPanelCenter.Controls.Add(this.labelCenterYUnit, 0, 1);
+            this.tableLayoutPanelCenter.Controls.Add(this.numericTextBoxCenterY, 1, 1);
+            this.tableLayoutPanelCenter.Controls.Add(this.labelCenterYUnit, 2, 1);
             this.tableLayoutPanelCenter.Controls.Add(this.labelCenterX, 0, 0);
             this.tableLayoutPanelCenter.Controls.Add(this.numericTextBoxCenterX, 1, 0);
             this.tableLayoutPanelCenter.Controls.Add(this.labelCenterXUnit, 2, 0);

@@ -554,7 +554,7 @@ namespace BranoFen.Windows.SelGenerator.Form
             // tableLayoutPanel1
             // 
             resources.ApplyResources(this.tableLayoutPanel1, "tableLayoutPanel1");
-            this.tableLayoutPanel1.Controls.Add(this.numericTextBoxCleaningMethodExecuteCleaningProgramStartSignalOutportNumber, 0, 0);
+            this.tableLayoutPanel1.Controls.Add(this.numericTextBoxCleaningMethodExecuteCleaningProgramStartSignalOutportNumber, 1, 0);
             this.tableLayoutPanel1.Controls.Add(this.labelCleaningMethodExecuteCleaningProgramStartSignalOutportNumber, 0, 0);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
             // 

@@ -151,7 +151,7 @@ namespace BranoFen.Windows.SelGenerator.Form
             // 
             resources.ApplyResources(this.tableLayoutPanel13, "tableLayoutPanel13");
             this.tableLayoutPanel13.Controls.Add(this.groupBoxScrewTighteningZMotionScrewTighteningLowSpeed, 0, 1);
-            this.tableLayoutPanel13.Controls.Add(this.groupBoxScrewTighteningZMotionScrewLoosenLowSpeed, 0, 1);
+            this.tableLayoutPanel13.Controls.Add(this.groupBoxScrewTighteningZMotionScrewLoosenLowSpeed, 1, 1);
             this.tableLayoutPanel13.Controls.Add(this.groupBoxScrewTighteningZMotionScrewTighteningHighSpeed, 0, 0);
             this.tableLayoutPanel13.Controls.Add(this.groupBoxScrewTighteningZMotionScrewLoosenHighSpeed, 1, 0);
             this.tableLayoutPanel13.Name = "tableLayoutPanel13";
