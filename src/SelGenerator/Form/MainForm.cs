@@ -113,6 +113,8 @@ namespace BranoFen.Windows.SelGenerator.Form
 
 		private DateTime m_dataGridViewScrollDelayProcessingStartTime;
 
+		private bool m_gridSelectionSyncPosted;
+
 		private System.ComponentModel.IContainer components;
 		private MenuStrip menuStrip1;
 		private ToolStripMenuItem fileMenu;
@@ -797,7 +799,7 @@ namespace BranoFen.Windows.SelGenerator.Form
 				dataGridView.Columns[i].Width = ControlUtility.MeasureStringWidth(dataGridView, "-99999.999");
 			}
 
-			dataGridView.RowTemplate.Height = ControlUtility.MeasureStringHeight(dataGridView, "-99999.999") + GridRowHeightMargin;
+			dataGridView.RowTemplate.Height = ControlUtility.MeasureStringHeight(dataGridView, "-99999.999") + GridRowHeightMargin * 2;
 		}
 
 		private void SetGridRow(int index, ActionBase action)
@@ -1958,6 +1960,7 @@ namespace BranoFen.Windows.SelGenerator.Form
 							{
 								m_viewer.Render();
 							}
+							SelectGridRow();
 							break;
 						case EditMode.SelectDxfAction:
 							m_dxfActionList.SelectAll(false);
@@ -3300,7 +3303,7 @@ namespace BranoFen.Windows.SelGenerator.Form
 					TextRenderer.DrawText(e.Graphics, (e.RowIndex / CountRow1Action).ToString(),
 										e.InheritedRowStyle.Font ?? view.Font,
 										r,
-										e.InheritedRowStyle.ForeColor,
+										view.ForeColor,
 										TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
 				}
 			}
@@ -3318,6 +3321,18 @@ namespace BranoFen.Windows.SelGenerator.Form
 
 		private void dataGridView_SelectionChanged(object sender, EventArgs e)
 		{
+			// Mono deselects the old rows one at a time and raises this event for each, so the
+			// rows are read once the grid has finished changing its selection.
+			if (!m_gridSelectionSyncPosted)
+			{
+				m_gridSelectionSyncPosted = true;
+				BeginInvoke(new MethodInvoker(SelectActionFromGridRow));
+			}
+		}
+
+		private void SelectActionFromGridRow()
+		{
+			m_gridSelectionSyncPosted = false;
 			m_project.ActionList.SelectAll(false);
 			foreach (DataGridViewRow cell in dataGridView.SelectedRows)
 			{
