@@ -55,6 +55,29 @@ namespace BranoFen.Windows.SelGenerator.Tests
             }
         }
 
+        /// <summary>
+        /// Runs a menu handler of the main window and presses OK in the dialog it opens, after
+        /// <paramref name="fill"/> has filled it in as a user would.
+        /// </summary>
+        private static void Answer(MainForm form, string handler, string dialogName, Action<System.Windows.Forms.Form> fill)
+        {
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (sender, e) =>
+            {
+                var dialog = Application.OpenForms[dialogName];
+                if (dialog != null)
+                {
+                    timer.Stop();
+                    fill(dialog);
+                    Field<Button>(dialog, "buttonOk").PerformClick();
+                }
+            };
+            timer.Start();
+            Call(form, handler, form, EventArgs.Empty);
+            timer.Dispose();
+            Application.DoEvents();
+        }
+
         [Theory]
         [InlineData("SelGenDispense", SelGeneratorSpecification.Dispensing)]
         [InlineData("SelGenSoldering", SelGeneratorSpecification.Soldering)]
@@ -104,20 +127,7 @@ namespace BranoFen.Windows.SelGenerator.Tests
                 Application.DoEvents();
 
                 // File > New: the dialog is accepted with its defaults, as a user pressing OK.
-                var timer = new Timer { Interval = 200 };
-                timer.Tick += (sender, e) =>
-                {
-                    var dialog = Application.OpenForms["NewProjectForm"];
-                    if (dialog != null)
-                    {
-                        timer.Stop();
-                        Field<Button>(dialog, "buttonOk").PerformClick();
-                    }
-                };
-                timer.Start();
-                Call(form, "newProjectMenu_Click", form, EventArgs.Empty);
-                timer.Dispose();
-                Application.DoEvents();
+                Answer(form, "newProjectMenu_Click", "NewProjectForm", dialog => { });
 
                 Project project = Field<Project>(form, "m_project");
                 Assert.Equal(1, project.ActionList.Count);
@@ -140,6 +150,73 @@ namespace BranoFen.Windows.SelGenerator.Tests
             {
                 // File > Exit closes the window, which saves the settings and releases the project.
                 form.Close();
+            }
+        }
+
+        [Fact]
+        public void BackgroundImage_IsDrawnUnderTheCanvasAtItsPlace()
+        {
+            string image = Path.Combine(Path.GetTempPath(), "SelGeneratorTests-background.png");
+            using (var bitmap = new Bitmap(8, 8))
+            {
+                using (Graphics graphics = Graphics.FromImage(bitmap))
+                {
+                    graphics.Clear(Color.Red);
+                }
+                bitmap.Save(image, System.Drawing.Imaging.ImageFormat.Png);
+            }
+            var form = new MainForm();
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                Answer(form, "newProjectMenu_Click", "NewProjectForm", dialog => { });
+                Panel viewer = Field<Panel>(form, "panelViewer");
+                Func<int> redPixels = () =>
+                {
+                    Application.DoEvents();
+                    Field<BranoFen.Windows.AllProject.OpenGL.OpenGlViewer>(form, "m_viewer").Render();
+                    var origin = viewer.PointToScreen(System.Drawing.Point.Empty);
+                    using (var shot = new Bitmap(viewer.Width, viewer.Height))
+                    {
+                        using (Graphics graphics = Graphics.FromImage(shot))
+                        {
+                            graphics.CopyFromScreen(origin, System.Drawing.Point.Empty, shot.Size);
+                        }
+                        int count = 0;
+                        for (int x = 0; x < shot.Width; x++)
+                        {
+                            for (int y = 0; y < shot.Height; y++)
+                            {
+                                Color pixel = shot.GetPixel(x, y);
+                                count += (pixel.R > 200 && pixel.G < 60 && pixel.B < 60) ? 1 : 0;
+                            }
+                        }
+                        return count;
+                    }
+                };
+                Assert.Equal(0, redPixels());
+
+                // File > Background Image > Open: a 20 x 10 mm opaque image 5 mm from the origin.
+                Answer(form, "backgroundImageOpenMenu_Click", "BackgroundImageImportForm", dialog =>
+                {
+                    Field<TextBox>(dialog, "textBoxFileName").Text = image;
+                    Field<NumericTextBox>(dialog, "numericTextBoxWidth").SetValue(20);
+                    Field<NumericTextBox>(dialog, "numericTextBoxHeight").SetValue(10);
+                    Field<NumericTextBox>(dialog, "numericTextBoxOffsetX").SetValue(5);
+                    Field<NumericTextBox>(dialog, "numericTextBoxOffsetY").SetValue(5);
+                    Field<NumericTextBox>(dialog, "numericTextBoxTransmission").SetValue(0);
+                });
+
+                // At 100 % and 96 dpi a millimetre is 96 / 25.4 pixels, so the image covers
+                // about 75 x 37 pixels.
+                double pixelsPerMillimetre = Field<double>(form, "m_screenDpi") / 25.4;
+                Assert.InRange(redPixels(), 0.9 * 200 * pixelsPerMillimetre * pixelsPerMillimetre, 1.1 * 200 * pixelsPerMillimetre * pixelsPerMillimetre);
+            }
+            finally
+            {
+                form.Close();
+                File.Delete(image);
             }
         }
     }
