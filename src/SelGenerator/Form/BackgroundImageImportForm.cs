@@ -341,9 +341,10 @@ namespace BranoFen.Windows.SelGenerator.Form
                 Bitmap bm = new Bitmap(textBoxFileName.Text);
 				// Pixels divided by dots per inch gives inches, times 25.4 gives mm: 960 px at 96
 				// dpi is 10 in, 254 mm.
-				double tempW = bm.Width / bm.HorizontalResolution * InchiToMilli;//mm
+				// Mono's libgdiplus gives BMP files 0 dpi where GDI+ gives 96.
+				double tempW = bm.Width / (bm.HorizontalResolution > 0 ? bm.HorizontalResolution : 96) * InchiToMilli;//mm
 
-				double tempH = bm.Height / bm.VerticalResolution * InchiToMilli;//mm
+				double tempH = bm.Height / (bm.VerticalResolution > 0 ? bm.VerticalResolution : 96) * InchiToMilli;//mm
 				if (tempW < 0.001 || tempH < 0.001)
 				{//サイズが非常に小さい場合は最も小さい寸法側を基準とする
                     double fezi;//最も小さい数値
