@@ -439,9 +439,9 @@ namespace BranoFen.Windows.SelGenerator.Form
                 TextRenderer.DrawText(
                     e.Graphics,
                     (e.RowIndex + 1).ToString(),
-                    e.InheritedRowStyle.Font,
+                    e.InheritedRowStyle.Font ?? grid.Font,
                     rect,
-                    e.InheritedRowStyle.ForeColor,
+                    grid.ForeColor,
                     TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
 
                 // プログラムをグリッド表示するとき
@@ -465,9 +465,9 @@ namespace BranoFen.Windows.SelGenerator.Form
                     TextRenderer.DrawText(
                         e.Graphics,
                         "*" + m_stepList[e.RowIndex].LineComment,
-                        e.InheritedRowStyle.Font,
+                        e.InheritedRowStyle.Font ?? grid.Font,
                         rect,
-                        e.InheritedRowStyle.ForeColor,
+                        grid.ForeColor,
                         TextFormatFlags.VerticalCenter);
                 }
             }
@@ -497,9 +497,9 @@ namespace BranoFen.Windows.SelGenerator.Form
                 TextRenderer.DrawText(
                     e.Graphics,
                     (e.RowIndex + m_positionNumberTop).ToString(),
-                    e.InheritedRowStyle.Font,
+                    e.InheritedRowStyle.Font ?? grid.Font,
                     rect,
-                    e.InheritedRowStyle.ForeColor,
+                    grid.ForeColor,
                     TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
             }
         }
