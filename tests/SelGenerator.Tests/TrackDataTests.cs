@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BranoFen.Windows.SelGenerator.Form;
 using BranoFen.Windows.SelGenerator.Properties;
 using Xunit;
+using D = BranoFen.Windows.SelGenerator.Tests.ProjectFileTestsDialogs;
 
 namespace BranoFen.Windows.SelGenerator.Tests
 {
@@ -73,6 +75,42 @@ namespace BranoFen.Windows.SelGenerator.Tests
             Assert.Equal(new[] { 0.0, 0.05, 0.1 }, points.ConvertAll(p => Math.Round(p.Location.X, 9)).ToArray());
             Assert.All(points, p => Assert.Equal(0.0, p.Location.Y));
             Assert.All(points, p => Assert.Equal(TrackData.TrackDataDispType.Visible, p.DispType));
+        }
+
+        /// <summary>
+        /// An RSEL log through the track-data dialog as trackDataReadMenu_Click joins it: Open reads
+        /// the three label rows after ;BFCY, the dialog offers the IOMon1 column for I/O, and after
+        /// OK the track is visible only where that column is on.
+        /// </summary>
+        [Fact]
+        public void RselLog_DialogOffersIoColumn_TrackVisibleWhereOn()
+        {
+            File.WriteAllText(m_file, ";System,RSEL\n;BFCY,1\n;,,0,0,IOMon1\n;,,0,1,1\n;,Time,VelFB,VelFB,300\n"
+                                    + "1,0,100,0,1\n2,1,100,50,1\n3,2,0,50,0\n");
+            using (var form = new TrackDataImportSettingForm(string.Empty, new TrackDataImportSetting()))
+            {
+                string[] ioChoices = null;
+                var messages = D.Run(() => form.ShowDialog(), f =>
+                {
+                    D.Click(f, "buttonOpen_Click");
+                    var io = D.Field<ComboBox>(f, "comboBoxIoColumnNumber");
+                    ioChoices = io.Items.Cast<string>().ToArray();
+                    D.Field<ComboBox>(f, "comboBoxAxisXColumnNumber").SelectedIndex = 1;
+                    D.Field<ComboBox>(f, "comboBoxAxisYColumnNumber").SelectedIndex = 2;
+                    io.SelectedIndex = 1;
+                    D.Field<Button>(f, "buttonOk").PerformClick();
+                }, D.File(m_file));
+
+                Assert.Empty(messages);
+                Assert.Equal(2, ioChoices.Length);
+                Assert.StartsWith("IOMon1[", ioChoices[1]);
+                Assert.Equal(4, form.Setting.IoColumnNumber);
+
+                var track = new TrackList();
+                track.ReadFile(form.FileName, form.Setting);
+                Assert.Equal(new[] { TrackData.TrackDataDispType.Visible, TrackData.TrackDataDispType.Visible, TrackData.TrackDataDispType.Invisible },
+                             track.List.ConvertAll(p => p.DispType).ToArray());
+            }
         }
 
         // ;System picks the controller: TTA and MSEL-PC/PG (and unknown names, read as TTA) need
