@@ -19,7 +19,7 @@ namespace BranoFen.Windows.AllProject.Dxf
             set { this.m_extrusionDirectionVector = value; }
         }
 
-        public EntityPoint() : this(new Vector3(), new Vector3())
+        public EntityPoint() : this(new Vector3(), new Vector3(0, 0, 1))
         {
         }
         //
