@@ -820,14 +820,10 @@ namespace BranoFen.Windows.AllProject.Dxf
                         }
                         break;
 
-                    // The constant width (group 43) is only kept if it comes after at least one
-                    // vertex. The file format usually places it before the vertices, in which case
-                    // it is dropped.
+                    // The constant width (group 43) is kept wherever it comes. The file format
+                    // usually places it before the vertices.
                     case 43:
-                        if (entityLwPolyline.LwPolylineVertexList.Count > 0)
-                        {
-                            entityLwPolyline.ConstWidth = StringUtility.ToDouble(m_groupDataCurrent);
-                        }
+                        entityLwPolyline.ConstWidth = StringUtility.ToDouble(m_groupDataCurrent);
                         break;
 
                     case 70:
@@ -907,9 +903,8 @@ namespace BranoFen.Windows.AllProject.Dxf
                     switch (m_groupCodeCurrent)
                     {
                         case 30:
-                            // The elevation is truncated to a whole number before it is stored as
-                            // a double, so 12.7 becomes 12.
-                            elevation = (int)StringUtility.ToDouble(m_groupDataCurrent);
+                            // The elevation is stored as read, so 12.7 stays 12.7.
+                            elevation = StringUtility.ToDouble(m_groupDataCurrent);
                             break;
 
                         case 40:
@@ -1214,9 +1209,9 @@ namespace BranoFen.Windows.AllProject.Dxf
 
         /// <summary>
         /// Replaces the knots with 0,1,2,... so the curve is uniform over the widened control point
-        /// list. NumberKnots is set to Degree + ControlPoints + 1, but the loop runs through
-        /// NumberKnots inclusive, so the list ends up holding NumberKnots+1 values. For degree 3
-        /// and 8 control points NumberKnots is 12 and the list is 0..12, which is 13 entries.
+        /// list. NumberKnots is set to Degree + ControlPoints + 1, and the list holds exactly
+        /// NumberKnots values. For degree 3 and 8 control points NumberKnots is 12 and the list
+        /// is 0..11, which is 12 entries.
         /// </summary>
         private void UpdateKnotsListClosedSpline(EntitySpline entitySpline)
         {
@@ -1225,7 +1220,7 @@ namespace BranoFen.Windows.AllProject.Dxf
             entitySpline.KnotsList.Clear();
 
             entitySpline.NumberKnots = entitySpline.DegreeSplineCurve + entitySpline.NumberControlPoints + 1;
-            for (i = 0; i <= entitySpline.NumberKnots; i++)
+            for (i = 0; i < entitySpline.NumberKnots; i++)
             {
                 entitySpline.KnotsList.Add(i);
             }
