@@ -118,6 +118,9 @@ namespace BranoFen.Windows.AllProject.OpenGL
         {
             if (0 != m_displayListIndex)
             {
+                IntPtr previousDeviceContextHandle = OpenGl32.wglGetCurrentDC();
+                IntPtr previousRenderingContextHandle = OpenGl32.wglGetCurrentContext();
+
                 // A display list belongs to the context it was compiled in, so that context is
                 // made current first. If this fails the index stays nonzero and a later call can
                 // try again.
@@ -127,8 +130,8 @@ namespace BranoFen.Windows.AllProject.OpenGL
                     m_displayListIndex = 0;
                 }
 
-                // Always leaves no context current, even if the caller had one current before.
-                OpenGl32.wglMakeCurrent(IntPtr.Zero, IntPtr.Zero);
+                // Restores the context the caller had current, or none if there was none.
+                OpenGl32.wglMakeCurrent(previousDeviceContextHandle, previousRenderingContextHandle);
             }
         }
 

@@ -60,7 +60,7 @@ namespace BranoFen.Windows.SelGenerator.Viewer
         protected override void Dispose(bool disposing)
         {
             // The texture belongs to the context it was made in, so that context is made current
-            // to delete it, and afterwards none is left current, as in DeleteDisplayList.
+            // to delete it, and afterwards none is left current.
             if (false == Disposed && 0 != m_textureName)
             {
                 if (OpenGl32.wglMakeCurrent(m_deviceContextHandle, m_renderingContextHandle))
