@@ -23,16 +23,16 @@ namespace BranoFen.Windows.SelGenerator.Tests
             Assert.Equal("Three specified points are on the same and straight line.", ex.Message);
         }
 
-        // The Vector3 form looks only at the XY projection, so Z does not matter.
+        // The Vector3 form tests the line in space, the Vector2 form the view from above.
         [Theory]
-        [InlineData(0, 0, 0, 1, 1, 5, 2, 2, -3, true)]
-        [InlineData(0, 0, 0, 1, 0, 0, 0, 1, 0, false)]
-        [InlineData(1, 2, 0, 3, 6, 0, -1, -2, 0, true)]
-        public void IsOnLine3Point_Vector2AndVector3Agree(double x1, double y1, double z1, double x2, double y2, double z2,
-                                                         double x3, double y3, double z3, bool expected)
+        [InlineData(0, 0, 0, 1, 1, 5, 2, 2, -3, false, true)]
+        [InlineData(0, 0, 0, 1, 0, 0, 0, 1, 0, false, false)]
+        [InlineData(1, 2, 0, 3, 6, 0, -1, -2, 0, true, true)]
+        public void IsOnLine3Point_Vector3InSpaceAndVector2FromAbove(double x1, double y1, double z1, double x2, double y2, double z2,
+                                                                    double x3, double y3, double z3, bool expected, bool expectedFromAbove)
         {
             Assert.Equal(expected, MathUtility.IsOnLine3Point(new Vector3(x1, y1, z1), new Vector3(x2, y2, z2), new Vector3(x3, y3, z3)));
-            Assert.Equal(expected, MathUtility.IsOnLine3Point(new Vector2(x1, y1), new Vector2(x2, y2), new Vector2(x3, y3)));
+            Assert.Equal(expectedFromAbove, MathUtility.IsOnLine3Point(new Vector2(x1, y1), new Vector2(x2, y2), new Vector2(x3, y3)));
         }
 
         // Signed (left of start→end is positive) beside the segment, unsigned distance to the

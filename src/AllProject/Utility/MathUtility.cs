@@ -74,12 +74,13 @@ namespace BranoFen.Windows.AllProject.Utility
         /// <returns>同一線上にある場合はTrue、ない場合はFalse</returns>
         public static bool IsOnLine3Point(Vector3 vect1, Vector3 vect2, Vector3 vect3, double threshold = Epsilon)
         {
-            // Only the Z part of the cross product is tested, so this checks for a line only in
-            // the XY projection.
+            // All three parts of the cross product are tested, so this checks for a line in
+            // 3D space.
             Vector3 vectTemp1 = vect2 - vect1;
             Vector3 vectTemp2 = vect3 - vect1;
             
-            return IsZero(Vector3.CalculateCrossProduct(vectTemp1, vectTemp2).Z, threshold);
+            Vector3 cross = Vector3.CalculateCrossProduct(vectTemp1, vectTemp2);
+            return IsZero(cross.X, threshold) && IsZero(cross.Y, threshold) && IsZero(cross.Z, threshold);
         }
 
         /// <summary>
