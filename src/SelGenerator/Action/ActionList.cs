@@ -323,6 +323,9 @@ namespace BranoFen.Windows.SelGenerator.Action
             // 通常線色
             m_normalLineColor = DefaultLineColor;
 
+            // 吐出線色
+            m_dispenseLineColor = DefaultLineColor;
+
             // 選択線色
             m_selectLineColor = DefaultLineColor;
             
