@@ -305,11 +305,12 @@ namespace BranoFen.Windows.SelGenerator.Tests
 
         /// <summary>
         /// The zigzag joins up and closes exactly on the far edge, also when the pitch does not
-        /// divide the span and when the span runs negative.
+        /// divide the span and when the span runs negative, by less than one pitch too.
         /// </summary>
         [Theory]
         [InlineData(ZigzagMoveMaker.Direction.X, 0, 0, 10, 5, 7, 0, 5)]
         [InlineData(ZigzagMoveMaker.Direction.X, 0, 5, 10, 0, 7, 0, 0)]
+        [InlineData(ZigzagMoveMaker.Direction.X, 0, 0, 10, -1, 3, 0, -1)]
         [InlineData(ZigzagMoveMaker.Direction.Y, 0, 0, 4, 10, 5, 4, 10)]
         public void ZigzagClosesOnTheFarEdge(ZigzagMoveMaker.Direction direction, double startX, double startY, double endX, double endY,
             int count, double lastX, double lastY)

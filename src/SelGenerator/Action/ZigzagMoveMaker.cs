@@ -231,11 +231,10 @@ namespace BranoFen.Windows.SelGenerator.Action
                     pitch = -Pitch;
                 }
 
-                // Pass count is |ceil(span / Pitch)|, where span is the Y distance for X passes.
+                // Pass count is ceil(|span| / Pitch), where span is the Y distance for X passes.
                 // The loop usually ends earlier through one of the break branches. With span 10
-                // and Pitch 3 the bound is 4. With span -10 it is |ceil(-3.33)| = 3, so a negative
-                // span allows one pass fewer.
-                for (int i = 0; i < Math.Abs(Math.Ceiling((EndLocation.Y - StartLocation.Y) / Pitch)); i++)
+                // or -10 and Pitch 3 the bound is 4.
+                for (int i = 0; i < Math.Ceiling(Math.Abs(EndLocation.Y - StartLocation.Y) / Pitch); i++)
                 {
                     actions.Add(new LineMove(
                        new PositionData(new Vector2(StartLocation.X, currentPos.Y)),
@@ -288,7 +287,7 @@ namespace BranoFen.Windows.SelGenerator.Action
 
 
                 // Same bound as the X case, using the X span.
-                for (int i = 0; i < Math.Abs(Math.Ceiling((EndLocation.X - StartLocation.X) / Pitch)); i++)
+                for (int i = 0; i < Math.Ceiling(Math.Abs(EndLocation.X - StartLocation.X) / Pitch); i++)
                 {
                     actions.Add(new LineMove(
                         new PositionData(new Vector2(currentPos.X,StartLocation.Y)),
