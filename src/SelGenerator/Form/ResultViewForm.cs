@@ -406,6 +406,7 @@ namespace BranoFen.Windows.SelGenerator.Form
         {
             switch (e.Button)
             {
+                case MouseButtons.Left:
                 case MouseButtons.Right:
                 case MouseButtons.Middle:
                 {
