@@ -383,8 +383,11 @@ namespace BranoFen.Windows.SelGenerator.Form
                 Settings.Instance.EnableSoftLimitCoax         = this.checkBoxSoftLimitCoax.Checked;
                 Settings.Instance.EnableSimpleArchConversion  = this.checkBoxSimpleArch.Checked;
                 // シミュレーション
-                int cycleTime = (this.trackBarSimulationAdjustCycleTime.Value + 10) * 10;
-                Settings.Instance.AdjustmentCycleTime = cycleTime;
+                if(tabControl1.Contains(tabPageSimulation))
+                {
+                    int cycleTime = (this.trackBarSimulationAdjustCycleTime.Value + 10) * 10;
+                    Settings.Instance.AdjustmentCycleTime = cycleTime;
+                }
             }
             catch
             {
