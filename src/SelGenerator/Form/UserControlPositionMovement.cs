@@ -41,14 +41,15 @@ namespace BranoFen.Windows.SelGenerator.Form
         }
 
         /// <summary>
-        /// Unchecking disables both group boxes. A child's Enabled reads false under a disabled
-        /// parent, so the inner GetValue calls then accept blank fields.
+        /// Unchecking disables both group boxes unless SetAnytimeEffective was called. A child's
+        /// Enabled reads false under a disabled parent, so the inner GetValue calls then accept blank
+        /// fields.
         /// </summary>
         private void checkBoxEffective_CheckedChanged(object sender, EventArgs e)
         {
             Boolean enabled = false;
 
-            if (checkBoxEffective.Checked)
+            if (checkBoxEffective.Checked || this.m_AnytimeEffective)
             {
                 enabled = true;
             }
@@ -71,6 +72,8 @@ namespace BranoFen.Windows.SelGenerator.Form
         {
             this.m_AnytimeEffective = true;
             this.checkBoxEffective.Visible = false;
+            this.groupBoxPosition.Enabled = true;
+            this.groupBoxMovement.Enabled = true;
         }
 
         public void SetCheckBoxEffectiveCaption(String caption)
