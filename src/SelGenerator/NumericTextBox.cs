@@ -152,11 +152,11 @@ namespace BranoFen.Windows.SelGenerator
             int decimalLength;
 
             //-- 選択範囲を削除
-            if (this.SelectionLength > 0)
+            if (this.SelectionLength > 0 && !char.IsControl(e.KeyChar))
             {
                 // The selection is removed before the digits are counted, so a replacement is
-                // judged against the remaining text. The removal happens even when the key is
-                // rejected below.
+                // judged against the remaining text. The removal happens even when a printable
+                // key is rejected below.
                 int selectionStart = this.SelectionStart;
                 string text = this.Text;
                 this.Text = text.Remove(selectionStart, this.SelectionLength);
@@ -200,8 +200,9 @@ namespace BranoFen.Windows.SelGenerator
                     }
                     break;
 
-                // Backspace is always let through, whatever the digit counts.
+                // Backspace and the copy shortcut are always let through, whatever the digit counts.
                 case '\b':
+                case '\x03':
                     break;
 
                 default:
@@ -212,7 +213,7 @@ namespace BranoFen.Windows.SelGenerator
                         if (pointIndex < 0 || this.SelectionStart <= pointIndex)
                         {
                             //-- 整数部への入力
-                            if (integerLength >= m_integerDigits)
+                            if (integerLength >= m_integerDigits || (this.SelectionStart == 0 && this.Text.StartsWith("-")))
                             {
                                 e.Handled = true;
                             }

@@ -516,5 +516,38 @@ namespace BranoFen.Windows.SelGenerator.Tests
         }
 
         #endregion
+
+        #region Typing into a number box
+
+        /// <summary>The number box of the edit dialogs, taking keys as typing does.</summary>
+        private class TypedNumericTextBox : NumericTextBox
+        {
+            public bool Type(char key)
+            {
+                var e = new System.Windows.Forms.KeyPressEventArgs(key);
+                OnKeyPress(e);
+                return e.Handled;
+            }
+        }
+
+        /// <summary>
+        /// Backspace over a selection is left to the box, so only the selection goes; a digit in
+        /// front of the minus sign is refused.
+        /// </summary>
+        [Fact]
+        public void NumberBoxKeepsItsTextANumber()
+        {
+            using (var box = new TypedNumericTextBox { IntegerDigits = 4, MinusSignEnabled = true, Text = "-123" })
+            {
+                box.Select(2, 1);
+                Assert.False(box.Type('\b'));
+                Assert.Equal("-123", box.Text);
+
+                box.Select(0, 0);
+                Assert.True(box.Type('5'));
+            }
+        }
+
+        #endregion
     }
 }
