@@ -316,9 +316,9 @@ namespace BranoFen.Windows.SelGenerator
                     List<StepData> stepList2 = new List<StepData>();
                     List<PositionData> positionList2 = new List<PositionData>(positionList);
 
-                    // The subroutine is built for the tightening motion's discard point number,
-                    // even when the index above came from the error-detection setting.
-                    this.CreateSubroutineBypassMovementDiscardScrew(stepList2, positionList2, movingPathList, conditionInfo.TighteningMotion.DiscardScrewPointNumber.Value);
+                    // The subroutine is built for the same discard point number as the index
+                    // chosen above.
+                    this.CreateSubroutineBypassMovementDiscardScrew(stepList2, positionList2, movingPathList, noIndex + 1);
                 }
 
                 private void CreateProgramPositionActionOnErrorDetection(List<StepData> stepList, List<PositionData> positionList, MovingPathList movingPathList, int conditionNumber, ActionBase currentActionBase, ActionBase prevActionBase, int restartPositionNumber)
