@@ -95,10 +95,9 @@ namespace BranoFen.Windows.SelGenerator
                                 feederPointNumberList.Add(feederPointNumber);
                             }
                         }
-                        // The flags tested here are cumulative over the conditions handled so far,
-                        // not only this condition's own type. The discard point must be set
-                        // whenever this branch is taken.
-                        if ((fullTightening | looseTightening) && conditionInfo.ErrorDetection.ActionOnErrorDetection.Type == ScrewTighteningSpecification.ConditionInfo.ConditionInfoErrorDetection.ActionOnErrorDetectionType.DiscardScrew) {
+                        // The test here uses only this condition's own tightening type. The
+                        // discard point must be set whenever this branch is taken.
+                        if ((isFeederSubroutineRequired || conditionInfo.TighteningMotion.Type == ScrewTighteningSpecification.ScrewTighteningType.FullTighteningNoPickup) && conditionInfo.ErrorDetection.ActionOnErrorDetection.Type == ScrewTighteningSpecification.ConditionInfo.ConditionInfoErrorDetection.ActionOnErrorDetectionType.DiscardScrew) {
                             int discardScrewPointNumber = conditionInfo.ErrorDetection.ActionOnErrorDetection.DiscardScrewPointNumber.Value;
                             if (discardScrewPointNumberList.Contains(discardScrewPointNumber) == false) {
                                 discardScrewPointNumberList.Add(discardScrewPointNumber);

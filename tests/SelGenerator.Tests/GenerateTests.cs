@@ -483,6 +483,29 @@ namespace BranoFen.Windows.SelGenerator.Tests
         }
 
         /// <summary>
+        /// Only the tightening types act on errors: an unscrew condition's error discard point 2
+        /// gets no subroutine, also after a full-tightening condition; its screws go to discard
+        /// point 1 (84).
+        /// </summary>
+        [Fact]
+        public void UnscrewErrorDiscardPoint_GetsNoSubroutine()
+        {
+            Project project = NewScrewProject(ScrewTighteningType.FullTightening);
+            ScrewTighteningSpecification.ConditionInfo unscrew = project.ScrewTighteningSpecification.Condition.ConditionInfo[1];
+            unscrew.TighteningMotion.Type = ScrewTighteningType.Unscrew;
+            unscrew.ErrorDetection.ActionOnErrorDetection.Type = ErrorDetection.ActionOnErrorDetectionType.DiscardScrew;
+            unscrew.ErrorDetection.ActionOnErrorDetection.DiscardScrewPointNumber = 2;
+            GenerateProject.Draw(project, 10, 20);
+            project.ScrewTighteningSpecification.DefaultConditionNumberForDrawingItems = 2;
+            GenerateProject.Draw(project, 30, 20);
+
+            GenerateProject.Generate(project, out List<string> rows, out List<PositionData> positions);
+
+            Assert.Contains(",,,BGSR,84,,", rows);
+            Assert.DoesNotContain(",,,BGSR,85,,", rows);
+        }
+
+        /// <summary>
         /// A push descent needs travel: with the tightening stop at the start height the push
         /// distance is 0 and generation stops, naming the action and the condition.
         /// </summary>
