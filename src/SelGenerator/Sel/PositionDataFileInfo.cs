@@ -9,28 +9,28 @@ namespace BranoFen.Windows.SelGenerator.Sel
   {
     /// <summary>ファイルフォーマットバージョン</summary>
     long m_fileFormatVersion;
-    static bool m_enableFileFormatVersion;
+    bool m_enableFileFormatVersion;
     /// <summary>データ保存日時</summary>
     string m_dataSaveFile;
-    static bool m_enableDataSaveFile;
+    bool m_enableDataSaveFile;
     /// <summary>コントローラ種別コード</summary>
     long m_codeTypeControler;
-    static bool m_enableCodeTypeControler;
+    bool m_enableCodeTypeControler;
     /// <summary>メインアプリケーションバージョン</summary>
     long m_versionMainApplication;
-    static bool m_enableVersionMainApplication;
+    bool m_enableVersionMainApplication;
     /// <summary>PCバージョン</summary>
     long m_versionPC;
-    static bool m_enableVersionPC;
+    bool m_enableVersionPC;
     /// <summary>ポジションファイルの最大軸定義数</summary>
     long m_maxNoAxisDefineDataPositionFile;
-    static bool m_enableMaxNoAxisDefineDataPositionFile;
+    bool m_enableMaxNoAxisDefineDataPositionFile;
     /// <summary>ポジションコメント最大文字数</summary>
     long m_maxStringLengthPositionComment;
-    static bool m_enableMaxStringLengthPositionComment;
+    bool m_enableMaxStringLengthPositionComment;
     /// <summary>OUTファンクション</summary>
     long m_outFunction;
-    static bool m_enableOutFunction;
+    bool m_enableOutFunction;
 
     public long FileFormatVersion
     {
