@@ -135,11 +135,18 @@ namespace BranoFen.Windows.SelGenerator.Shape
     /// <returns>true:点が図形上にある，false:点が図形上にない</returns>
     public override bool LinePick(Vector2 point, double range)
     {
-      if(Math.Abs(MathUtility.CalculateDistanceLineSegmentAndPoint(m_startLocation.ToVector2(),
-                                                                   m_endLocation.ToVector2(),
-                                                                   point)) < range)
+      Vector2[] corners = new Vector2[] { m_startLocation.ToVector2(),
+                                          new Vector3(m_startLocation.X, m_endLocation.Y, 0).ToVector2(),
+                                          m_endLocation.ToVector2(),
+                                          new Vector3(m_endLocation.X, m_startLocation.Y, 0).ToVector2() };
+      for(int i = 0; i < corners.Length; i++)
       {
-        return true;
+        if(Math.Abs(MathUtility.CalculateDistanceLineSegmentAndPoint(corners[i],
+                                                                     corners[(i + 1) % corners.Length],
+                                                                     point)) < range)
+        {
+          return true;
+        }
       }
       return false;
     }
