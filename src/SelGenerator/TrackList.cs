@@ -214,9 +214,8 @@ namespace BranoFen.Windows.SelGenerator
                         if (setting.IoColumnNumber > 0 && setting.IoColumnNumber < data.Length)
                         {
                             // Only a leading '1' in the IO column marks the point Visible. An
-                            // empty IO field throws IndexOutOfRangeException, and the list is left
-                            // partly filled.
-                            if (data[setting.IoColumnNumber][0] != '1')
+                            // empty IO field marks the point Invisible.
+                            if (data[setting.IoColumnNumber].Length == 0 || data[setting.IoColumnNumber][0] != '1')
                             {
                                 dispType = TrackData.TrackDataDispType.Invisible;
                             }

@@ -17,7 +17,7 @@ namespace BranoFen.Windows.SelGenerator.Tests
     public class TrackDataTests : IDisposable
     {
         const string Log = ";System,TTA\n;Version,1.00\n;,Time,VelFB[0],VelFB[1],IO[0]\n"
-                         + "1,0,100,0,1\n2,1,100,50,1\n3,2,0,50,0\n";
+                         + "1,0,100,0,1\n2,1,100,50,1\n3,2,0,50,0\n4,3,0,0,\n";
 
         readonly string m_file = Path.Combine(Path.GetTempPath(), "TrackDataTests-" + Guid.NewGuid().ToString("N") + ".csv");
 
@@ -60,10 +60,11 @@ namespace BranoFen.Windows.SelGenerator.Tests
 
             List<TrackData> points = Read("VelFB[0]", "VelFB[1]", "IO[0]");
 
-            Assert.Equal(3, points.Count);
-            Assert.Equal(new[] { 0.1, 0.2, 0.2 }, points.ConvertAll(p => Math.Round(p.Location.X, 9)).ToArray());
-            Assert.Equal(new[] { 0.0, 0.1, 0.2 }, points.ConvertAll(p => Math.Round(p.Location.Y, 9)).ToArray());
-            Assert.Equal(new[] { TrackData.TrackDataDispType.Visible, TrackData.TrackDataDispType.Visible, TrackData.TrackDataDispType.Invisible },
+            Assert.Equal(4, points.Count);
+            Assert.Equal(new[] { 0.1, 0.2, 0.2, 0.2 }, points.ConvertAll(p => Math.Round(p.Location.X, 9)).ToArray());
+            Assert.Equal(new[] { 0.0, 0.1, 0.2, 0.2 }, points.ConvertAll(p => Math.Round(p.Location.Y, 9)).ToArray());
+            Assert.Equal(new[] { TrackData.TrackDataDispType.Visible, TrackData.TrackDataDispType.Visible, TrackData.TrackDataDispType.Invisible,
+                                 TrackData.TrackDataDispType.Invisible },
                          points.ConvertAll(p => p.DispType).ToArray());
         }
 
@@ -72,7 +73,7 @@ namespace BranoFen.Windows.SelGenerator.Tests
         {
             List<TrackData> points = Read("VelFB[1]", null, null);
 
-            Assert.Equal(new[] { 0.0, 0.05, 0.1 }, points.ConvertAll(p => Math.Round(p.Location.X, 9)).ToArray());
+            Assert.Equal(new[] { 0.0, 0.05, 0.1, 0.1 }, points.ConvertAll(p => Math.Round(p.Location.X, 9)).ToArray());
             Assert.All(points, p => Assert.Equal(0.0, p.Location.Y));
             Assert.All(points, p => Assert.Equal(TrackData.TrackDataDispType.Visible, p.DispType));
         }
