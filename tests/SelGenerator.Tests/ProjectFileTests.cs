@@ -302,7 +302,7 @@ namespace BranoFen.Windows.SelGenerator.Tests
         }
 
         /// <summary>
-        /// Project.2.cs:300: a controller outside Settings.SupportedControllers (TTA-HR 185, none
+        /// Project.Read.cs:300: a controller outside Settings.SupportedControllers (TTA-HR 185, none
         /// 255) is refused with ErrorString0013, the message fileOpenMenu_Click shows.
         /// </summary>
         [Theory]
