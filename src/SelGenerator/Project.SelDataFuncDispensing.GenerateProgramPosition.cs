@@ -25,7 +25,7 @@ namespace BranoFen.Windows.SelGenerator
                 // The lists are filled in place, so earlier content is cleared first.
                 stepList.Clear();
                 positionList.Clear();
-                movingPathList.Clear();    // #102
+                movingPathList.Clear();
 
                 List<List<ActionBase>> actionSubroutineList = new List<List<ActionBase>>();
 
@@ -138,7 +138,7 @@ namespace BranoFen.Windows.SelGenerator
                 // Turns the dispense output off before anything moves.
                 stepList.Add( StepData.MakeBTOF( m_project.DispenseCommandPortNumber, string.Empty ) );
 
-                //#113 Z axis arch operation is invalid when 2 axes or fewer are effective.
+                // Z axis arch operation is invalid when 2 axes or fewer are effective.
                 if( Define.IsEffectiveZ( m_project.AxisPattern ) == true )
                 {
                     // Arch moves need the Z axis, so the arch axis is set only when Z is
@@ -352,15 +352,15 @@ namespace BranoFen.Windows.SelGenerator
                             }
                             else
                             {
-                                positionList.Add( new PositionData( 0, 0, currentArchData.StartTriggerZ, 0, 0x4 ) );                 //#6 X-Y-R axis or P axis position is set to 0
+                                positionList.Add( new PositionData( 0, 0, currentArchData.StartTriggerZ, 0, 0x4 ) );                 // X-Y-R axis or P axis position is set to 0
                                 // positionList.Count + (PositionNumberTop - 1) is the controller
                                 // number of the entry just added. Entry i of positionList is
                                 // position PositionNumberTop + i. With PositionNumberTop = 100,
                                 // the 6th entry (Count = 6) is position 105.
                                 link1 = positionList.Count + ( m_project.PositionNumberTop - 1 );
-                                positionList.Add( new PositionData( 0, 0, currentArchData.EndTriggerZ, 0, 0x4 ) );                  //#6 X-Y-R axis or P axis position is set to 0
+                                positionList.Add( new PositionData( 0, 0, currentArchData.EndTriggerZ, 0, 0x4 ) );                  // X-Y-R axis or P axis position is set to 0
                                 link2 = positionList.Count + ( m_project.PositionNumberTop - 1 );
-                                positionList.Add( new PositionData( 0, 0, currentArchData.TopZ, 0, 0x4 ) );                        //#6 X-Y-R axis or P axis position is set to 0
+                                positionList.Add( new PositionData( 0, 0, currentArchData.TopZ, 0, 0x4 ) );                        // X-Y-R axis or P axis position is set to 0
                                 link3 = positionList.Count + ( m_project.PositionNumberTop - 1 );
                             }
                             positionList.Add( arrayPosition[0] );
@@ -370,7 +370,7 @@ namespace BranoFen.Windows.SelGenerator
                             stepList.Add( StepData.MakeATRG( link1, link2, "Set arch triggers" ) );
 
 
-                            // #106 TopZ is less than Zmin.
+                            // TopZ is less than Zmin.
                             double TopZ = currentArchData.TopZ;
                             if( Settings.Instance.EnableSoftLimitCoax == true )
                             {
@@ -396,7 +396,7 @@ namespace BranoFen.Windows.SelGenerator
 
                         case ArchType.Relative:
                         {
-                            PositionData archDestination = new PositionData();   //#6 Arch top position
+                            PositionData archDestination = new PositionData();   // Arch top position
                             PositionData previousPosition = new PositionData();
 
                             // The sign of EndTriggerZ picks the base Z for the arch top. If it is
@@ -405,12 +405,12 @@ namespace BranoFen.Windows.SelGenerator
                             // 5. With EndTriggerZ 2 the top is 35; with EndTriggerZ -2 it is 15.
                             if( currentArchData.EndTriggerZ < 0 )
                             {
-                                //#103 When Z axis top is smaller compared with the position of the command sentence.
+                                // When Z axis top is smaller compared with the position of the command sentence.
                                 if( destinationPosition.Z <= arrayPosition[0].Z )
                                 {
                                     archDestination.Z = destinationPosition.Z + currentArchData.TopZ;
                                 }
-                                //#103 When Z axis top is bigger compared with the position of the command sentence.
+                                // When Z axis top is bigger compared with the position of the command sentence.
                                 else
                                 {
                                     archDestination.Z = arrayPosition[0].Z + currentArchData.TopZ;
@@ -418,12 +418,12 @@ namespace BranoFen.Windows.SelGenerator
                             }
                             else
                             {
-                                //#103 When Z axis top is smaller compared with the position of the command sentence.
+                                // When Z axis top is smaller compared with the position of the command sentence.
                                 if( destinationPosition.Z <= arrayPosition[0].Z )
                                 {
                                     archDestination.Z = arrayPosition[0].Z + currentArchData.TopZ;
                                 }
-                                //#103 When Z axis top is bigger compared with the position of the command sentence.
+                                // When Z axis top is bigger compared with the position of the command sentence.
                                 else
                                 {
                                     archDestination.Z = destinationPosition.Z + currentArchData.TopZ;
@@ -433,15 +433,13 @@ namespace BranoFen.Windows.SelGenerator
                             // Relative triggers are offsets from the two ends. Example: previous Z
                             // 10 with StartTriggerZ 3 gives 13; next Z 30 with EndTriggerZ 2 gives
                             // 32.
-                            double zStartTrigger = destinationPosition.Z + currentArchData.StartTriggerZ; //#100 Z trigger Z value error after coordinate transformation
-                            double zEndTrigger = arrayPosition[0].Z + currentArchData.EndTriggerZ;       //#100 Z trigger Z value error after coordinate transformation
+                            double zStartTrigger = destinationPosition.Z + currentArchData.StartTriggerZ;
+                            double zEndTrigger = arrayPosition[0].Z + currentArchData.EndTriggerZ;
 
 
-                            // #103
                             if( Settings.Instance.EnableSoftLimitCoax == true )
                             {
                                 // Revise the limit by "software limit + and - ".
-                                // #100 Revised from archDestination.
                                 if( zStartTrigger < m_project.SoftLimitMinusZ )
                                 {
                                     zStartTrigger = m_project.SoftLimitMinusZ;
@@ -452,7 +450,6 @@ namespace BranoFen.Windows.SelGenerator
                                     zStartTrigger = m_project.SoftLimitPlusZ;
                                 }
 
-                                // #100 Revised from archDestination.
                                 if( zEndTrigger < m_project.SoftLimitMinusZ )
                                 {
                                     zEndTrigger = m_project.SoftLimitMinusZ;
@@ -465,7 +462,7 @@ namespace BranoFen.Windows.SelGenerator
 
                                 if( archDestination.Z < m_project.SoftLimitMinusZ )
                                 {
-                                    archDestination.Z = m_project.SoftLimitMinusZ;    // #100 Revised from  currentArchData.TopZ.
+                                    archDestination.Z = m_project.SoftLimitMinusZ;
                                 }
 
                                 if( archDestination.Z > m_project.SoftLimitPlusZ )
@@ -482,8 +479,7 @@ namespace BranoFen.Windows.SelGenerator
                                   ( ( previousPosition.Z == archDestination.Z ) && ( destination.Z > archDestination.Z ) ) )
                                 && ( Settings.Instance.EnableSimpleArchConversion == true ) )
                             {
-                                //#401 (B2) Built-in customization.
-                                //#110 Set the Z position in advance when the Z axis is effective.
+                                // Set the Z position in advance when the Z axis is effective.
                                 if( Define.IsEffectiveZ( m_project.AxisPattern ) == true )
                                 {
                                     // The arch top Z and the destination go to the controller as
@@ -511,16 +507,16 @@ namespace BranoFen.Windows.SelGenerator
                                 // top) with X, Y and R at 0, then the destination. ATRG takes the
                                 // two trigger positions and ARCH takes the destination and the
                                 // top.
-                                positionList.Add( new PositionData( 0, 0, zStartTrigger, 0, 0x4 ) );       //#6 X-Y-R axis or P axis position is set to 0
+                                positionList.Add( new PositionData( 0, 0, zStartTrigger, 0, 0x4 ) );       // X-Y-R axis or P axis position is set to 0
                                 int relativelink1 = positionList.Count + ( m_project.PositionNumberTop - 1 );
-                                positionList.Add( new PositionData( 0, 0, zEndTrigger, 0, 0x4 ) );         //#6 X-Y-R axis or P axis position is set to 0
+                                positionList.Add( new PositionData( 0, 0, zEndTrigger, 0, 0x4 ) );         // X-Y-R axis or P axis position is set to 0
                                 int relativelink2 = positionList.Count + ( m_project.PositionNumberTop - 1 );
-                                positionList.Add( new PositionData( 0, 0, archDestination.Z, 0, 0x4 ) );           //#6 X-Y-R axis or P axis position is set to 0
+                                positionList.Add( new PositionData( 0, 0, archDestination.Z, 0, 0x4 ) );           // X-Y-R axis or P axis position is set to 0
                                 int relativelink3 = positionList.Count + ( m_project.PositionNumberTop - 1 );
                                 positionList.Add( arrayPosition[0] );
                                 int relativelink4 = positionList.Count + ( m_project.PositionNumberTop - 1 );
                                 stepList.Add( StepData.MakeATRG( relativelink1, relativelink2, "Set arch triggers" ) );
-                                stepList.Add( StepData.MakeARCH( relativelink4, relativelink3, "Arch motion" ) );   //#112
+                                stepList.Add( StepData.MakeARCH( relativelink4, relativelink3, "Arch motion" ) );
                             }
 
                             movingPathList.AddRange( CreateArchMovingPath(
@@ -548,7 +544,6 @@ namespace BranoFen.Windows.SelGenerator
                     }
 
 
-                    // #206
                     if( actionSubroutineList[stepIndex][0].Dispense == true )
                     {
                         stepList.Add( StepData.MakeBTON( m_project.DispenseCommandPortNumber, string.Empty ) );
@@ -746,7 +741,6 @@ namespace BranoFen.Windows.SelGenerator
                                                                      m_generateSubProgramPosition.CoaxSoftLimitPosition( arrayPosition[2] ).GetVector2(),
                                                                      m_generateSubProgramPosition.CoaxSoftLimitPosition( arrayPosition[1] ).GetVector2(), controlPoint );
 
-                                    //#101_v229
                                     double centralAngle = Math.Abs( endAngle - startAngle );
 
                                     if( converse == true )
@@ -864,7 +858,7 @@ namespace BranoFen.Windows.SelGenerator
                     }
 
 
-                    // Add step. #102
+                    // Add step.
                     if( actionSubroutineList[stepIndex][actionSubroutineList[stepIndex].Count - 1].Dispense == true )
                     {
 
@@ -886,7 +880,7 @@ namespace BranoFen.Windows.SelGenerator
                         }
                         else
                         {
-                            // #404 Added the time waiting right after finishing line dispensing.
+                            // Waits right after finishing line dispensing.
                             if( m_project.WaitTimeAfterLineDispense > 0 )
                             {
                                 stepList.Add( StepData.MakeTIMW( m_project.WaitTimeAfterLineDispense, string.Empty ) );
@@ -894,7 +888,6 @@ namespace BranoFen.Windows.SelGenerator
                         }
 
 
-                        // #109
                         SortedDictionary<int, DispensingSpecification.PatternInfo> dispensingPatternList = new SortedDictionary<int, DispensingSpecification.PatternInfo>();
                         double nextMovingDirection = 0;
 
@@ -1210,8 +1203,8 @@ namespace BranoFen.Windows.SelGenerator
                                                     arrayPosition[1] = new PositionData( midDestinetion.ToVector3( destinationPosition.Z ) );
                                                     arrayPosition[2] = new PositionData( destinetion.ToVector3( destinationPosition.Z ) );
                                                     arrayPosition[1].Vel = movingPosition.Vel;
-                                                    arrayPosition[1].Acc = movingPosition.Acc;   // #104
-                                                    arrayPosition[1].Dcl = movingPosition.Dcl;   // #104
+                                                    arrayPosition[1].Acc = movingPosition.Acc;
+                                                    arrayPosition[1].Dcl = movingPosition.Dcl;
 
                                                     PositionData PositionArc = new PositionData( movedPositionStart.ToVector3( destinationPosition.Z ) );
                                                     PositionArc.Vel = movingPosition.Vel;
@@ -1331,7 +1324,7 @@ namespace BranoFen.Windows.SelGenerator
 
                 if( m_project.CycleCount > 0 )
                 { //
-                  // Cycle end (with loop count setting)  // #203
+                  // Cycle end (with loop count setting)
                     stepList.AddRange( StepData.MakeLineComment( "Cycle end", true ) );
                     // The counter goes up by one and EDDO jumps back to the DWLT at cycle top
                     // while the count is not yet reached.
@@ -1366,7 +1359,7 @@ namespace BranoFen.Windows.SelGenerator
                 stepList.Add( StepData.MakeBGSR( m_project.WorkHomeSubroutineNumber, string.Empty ) );
 
 
-                //#113 Z axis arch operation is invalid when 2 axes or fewer are effective.
+                // Z axis arch operation is invalid when 2 axes or fewer are effective.
                 if( Define.IsEffectiveZ( m_project.AxisPattern ) == true )
                 {
                     // With a Z axis, Z moves first to the work home Z at PositionNumberTop, then
@@ -1390,7 +1383,7 @@ namespace BranoFen.Windows.SelGenerator
                 stepList.Add( StepData.MakeGRP( m_project.AxisPattern, "All axes" ) );
                 stepList.Add( StepData.MakeEDSR() );
 
-                //#405 Associate PATH consecutively.
+                // Associate PATH consecutively.
                 for( int count = 0; count < stepList.Count; count++ )
                 {
                     if( stepList[count].Cmnd == "PATH" )
@@ -1435,7 +1428,7 @@ namespace BranoFen.Windows.SelGenerator
                 //
                 // Create a sub-routine
                 //
-                m_generateSubProgramPosition.CreateSubroutines( stepList, positionList, movingPathList ); // #102
+                m_generateSubProgramPosition.CreateSubroutines( stepList, positionList, movingPathList );
             }
 
             #endregion

@@ -155,7 +155,7 @@ namespace BranoFen.Windows.SelGenerator
                     // its one-based place in the list offset from PositionNumberTop. For example,
                     // with PositionNumberTop = 1 and 12 entries the number is 12 + 0 = 12. This
                     // LET must follow the Add, or the number would point one slot too early.
-                    stepList.Add(StepData.MakeLET(specifiedNumber.LocalInt.DrivingEndPositionNumber, positionList.Count + (m_project.PositionNumberTop - 1), ""));       //#0003
+                    stepList.Add(StepData.MakeLET(specifiedNumber.LocalInt.DrivingEndPositionNumber, positionList.Count + (m_project.PositionNumberTop - 1), ""));
                     if (driverDownUpInfo.Method == ScrewTighteningSpecification.DriverDownUpMethod.Push)
                     {
                         // Push mode measures the push distance from the entry two back, which is
@@ -179,7 +179,7 @@ namespace BranoFen.Windows.SelGenerator
                         // LET step has been added. A caller that catches the exception is left
                         // with that step already in stepList.
                         if (MathUtility.IsZero(length, double.Epsilon))
-                            throw new Exception(SelGenerator.Properties.Resources.ErrorString0135);        //#0017
+                            throw new Exception(SelGenerator.Properties.Resources.ErrorString0135);
                     }
                     stepList.Add(StepData.MakeEXSR(specifiedNumber.Subroutine.Driving, "Driving"));
 
@@ -306,7 +306,7 @@ namespace BranoFen.Windows.SelGenerator
                             case ArchType.Absolute:
                                 this.CreateProgramPositionArchMotion(stepList, positionList, movingPathList, feedingPosition, archData, feederPositionNumber, bypassMovePosition, null);
                                 break;
-                            default:     //#0030
+                            default:
                                 this.CreateProgramPositionArchMotion(stepList, positionList, movingPathList, feedingPosition, archData, feederPositionNumber, null, null);
                                 break;
                         }
@@ -366,7 +366,7 @@ namespace BranoFen.Windows.SelGenerator
                              }
 
                             // 緩めへの移動
-                            stepList.Add(StepData.MakeEXSR(specifiedNumber.Subroutine.Unscrew, "Unscrew"));                     //04406 : EXSR       #0119 MAKE UNSCREW (CONTACT)    //#0110 「MAKE」⇒「ACTION_ON_ERROR_SCLW」
+                            stepList.Add(StepData.MakeEXSR(specifiedNumber.Subroutine.Unscrew, "Unscrew"));                     //04406 : EXSR       #0119 MAKE UNSCREW (CONTACT)
 
                             // The current last position is saved before its Z is overwritten with
                             // the loosen height. It is put back at the end of this case, so the
