@@ -126,8 +126,8 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// </summary>
         public void SavePositionDataClass(List<string> listSaveFileString, int hierarchy)
         {
-            int num = hierarchy;
-            string item = FileUtility.CleateIndentSaveProject(num);
+            int localHierarchy = hierarchy;
+            string item = FileUtility.CleateIndentSaveProject(localHierarchy);
             listSaveFileString.Add(item + FileUtility.CleateStartTagSaveProject(typeof(SaveActionBaseHierarchy), SaveActionBaseHierarchy.PositionData));
             hierarchy++;
             item = FileUtility.CleateIndentSaveProject(hierarchy);
@@ -144,7 +144,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
             listSaveFileString.Add(FileUtility.CleateSaveFile1LineProject(item, StringUtility.ToString(this.ParameterOutFunction1), typeof(SavePositionDataHierarchy), SavePositionDataHierarchy.ParameterOutFunction1));
             listSaveFileString.Add(FileUtility.CleateSaveFile1LineProject(item, StringUtility.ToString(this.ParameterOutFunction2), typeof(SavePositionDataHierarchy), SavePositionDataHierarchy.ParameterOutFunction2));
             // The closing tag must use the caller's indent, not the child indent used above.
-            hierarchy = num;
+            hierarchy = localHierarchy;
             item = FileUtility.CleateIndentSaveProject(hierarchy);
             listSaveFileString.Add(item + FileUtility.CleateEndTagSaveProject(typeof(SaveActionBaseHierarchy), SaveActionBaseHierarchy.PositionData));
         }
@@ -161,10 +161,10 @@ namespace BranoFen.Windows.SelGenerator.Sel
                 using (StreamWriter writer = new StreamWriter(fileName, false))
                 {
                     List<string> headerStringList = new List<string>();
-                    long fileFormatVersion = 4L;
-                    long outFunction = 0L;
-                    // The controller code picks the header's output-function word. Any code not
-                    // listed here sets the file format version to 0 and the output function to 0.
+                    long maxNoAxisDefineDataPositionFile = 4L;
+                    long fileFormatVersion = 0L;
+                    // The controller code picks the header's file format version. Any code not
+                    // listed here sets the axis count and the file format version to 0.
                     switch (codeTypeControler)
                     {
                         // For this controller, a nonzero outFunctionPosition selects 0x20000 and
@@ -172,11 +172,11 @@ namespace BranoFen.Windows.SelGenerator.Sel
                         case 0xBDL:
                             if (outFunctionPosition != 0L)
                             {
-                                outFunction = 0x20000L;
+                                fileFormatVersion = 0x20000L;
                             }
                             else
                             {
-                                outFunction = 0L;
+                                fileFormatVersion = 0L;
                             }
                             break;
 
@@ -185,28 +185,28 @@ namespace BranoFen.Windows.SelGenerator.Sel
                         case 0xD4L:
                             if (outFunctionPosition != 0L)
                             {
-                                outFunction = 0x20000L;
+                                fileFormatVersion = 0x20000L;
                             }
                             else
                             {
-                                outFunction = 0x10000L;
+                                fileFormatVersion = 0x10000L;
                             }
                             break;
 
                         // This controller always uses 0x20000, whatever outFunctionPosition is.
                         case 220L:
-                            outFunction = 0x20000L;
+                            fileFormatVersion = 0x20000L;
                             break;
 
                         default:
+                            maxNoAxisDefineDataPositionFile = 0L;
                             fileFormatVersion = 0L;
-                            outFunction = 0L;
                             break;
                     }
                     // The same info object drives both the header lines and the per-row trailing
                     // comma below, so the two stay consistent.
-                    PositionDataFileInfo info2 = new PositionDataFileInfo(outFunction, codeTypeControler, fileFormatVersion, outFunctionPosition);
-                    SetFileHeaderPosition(headerStringList, info2);
+                    PositionDataFileInfo fileInfo = new PositionDataFileInfo(fileFormatVersion, codeTypeControler, maxNoAxisDefineDataPositionFile, outFunctionPosition);
+                    SetFileHeaderPosition(headerStringList, fileInfo);
                     for (int k = 0; k < headerStringList.Count; k++)
                     {
                         writer.WriteLine(headerStringList[k]);
@@ -218,77 +218,77 @@ namespace BranoFen.Windows.SelGenerator.Sel
                         // therefore has gaps rather than shifting later points down.
                         if (positionList[i].AxisPattern != 0)
                         {
-                            List<string> list2 = new List<string> {
-                                StringUtility.ToString((long)(i + positionNumberTop))
+                            List<string> columns = new List<string> {
+                                StringUtility.ToString(i + positionNumberTop)
                             };
                             if (positionList[i].IsEffectiveAcc)
                             {
-                                list2.Add(StringUtility.ToStringDecimalDot(positionList[i].Acc, 2));
+                                columns.Add(StringUtility.ToStringDecimalDot(positionList[i].Acc, 2));
                             }
                             else
                             {
-                                list2.Add(string.Empty);
+                                columns.Add(string.Empty);
                             }
                             if (positionList[i].IsEffectiveDcl)
                             {
-                                list2.Add(StringUtility.ToStringDecimalDot(positionList[i].Dcl, 2));
+                                columns.Add(StringUtility.ToStringDecimalDot(positionList[i].Dcl, 2));
                             }
                             else
                             {
-                                list2.Add(string.Empty);
+                                columns.Add(string.Empty);
                             }
                             if (positionList[i].IsEffectiveVel)
                             {
-                                list2.Add(StringUtility.ToString(positionList[i].Vel));
+                                columns.Add(StringUtility.ToString(positionList[i].Vel));
                             }
                             else
                             {
-                                list2.Add(string.Empty);
+                                columns.Add(string.Empty);
                             }
                             for (int j = 0; j < 4; j++)
                             {
                                 // Bit j of AxisPattern chooses Location[j]: bit 0 is X, 1 is Y, 2
                                 // is Z, 3 is R. For example, pattern 5 writes X and Z and leaves
                                 // the Y and R columns empty.
-                                if ((positionList[i].AxisPattern & (((int)1) << j)) != 0)
+                                if ((positionList[i].AxisPattern & (1 << j)) != 0)
                                 {
-                                    list2.Add(StringUtility.ToStringDecimalDot(positionList[i].Location[j], 3));
+                                    columns.Add(StringUtility.ToStringDecimalDot(positionList[i].Location[j], 3));
                                 }
                                 else
                                 {
-                                    list2.Add(string.Empty);
+                                    columns.Add(string.Empty);
                                 }
                             }
                             if (positionList[i].IsEffectiveCodeOutFunction)
                             {
-                                list2.Add(StringUtility.ToString(positionList[i].CodeOutFunction));
-                                list2.Add(StringUtility.ToString(positionList[i].NumberOutPortFlag));
-                                list2.Add(StringUtility.ToStringDecimalDot(positionList[i].ParameterOutFunction1, 3));
-                                list2.Add(StringUtility.ToStringDecimalDot(positionList[i].ParameterOutFunction2, 3));
+                                columns.Add(StringUtility.ToString(positionList[i].CodeOutFunction));
+                                columns.Add(StringUtility.ToString(positionList[i].NumberOutPortFlag));
+                                columns.Add(StringUtility.ToStringDecimalDot(positionList[i].ParameterOutFunction1, 3));
+                                columns.Add(StringUtility.ToStringDecimalDot(positionList[i].ParameterOutFunction2, 3));
                             }
                             else
                             {
-                                list2.Add(string.Empty);
-                                list2.Add(string.Empty);
-                                list2.Add(string.Empty);
-                                list2.Add(string.Empty);
+                                columns.Add(string.Empty);
+                                columns.Add(string.Empty);
+                                columns.Add(string.Empty);
+                                columns.Add(string.Empty);
                             }
                             // Every row joins the same column count: number, acc, dcl, vel, four
                             // axes, then four output-function fields. Empty strings hold the place
                             // of unset values, so later columns keep their position.
                             string str = string.Empty;
-                            for (int m = 0; m < list2.Count; m++)
+                            for (int m = 0; m < columns.Count; m++)
                             {
                                 if (m > 0)
                                 {
                                     str = str + ",";
                                 }
-                                str = str + list2[m];
+                                str = str + columns[m];
                             }
                             // When the header declares a nonzero comment length, each row gets a
                             // trailing comma, which leaves an empty comment column after the last
                             // field.
-                            if (info2.MaxStringLengthPositionComment > 0L)
+                            if (fileInfo.MaxStringLengthPositionComment > 0L)
                             {
                                 str = str + ",";
                             }
@@ -297,7 +297,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
                     }
                     // The footer is written only for controllers that support it, after all point
                     // rows.
-                    if (SelCommonData.IsSupportFileFooter(info2.CodeTypeControler))
+                    if (SelCommonData.IsSupportFileFooter(fileInfo.CodeTypeControler))
                     {
                         writer.WriteLine(";FEND");
                     }
@@ -315,12 +315,12 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// </summary>
         public static int ConvertMMto0001MM(double valMM)
         {
-            return (int)Math.Round((double)(valMM * 1000.0));
+            return (int)Math.Round(valMM * 1000.0);
         }
 
         public static double Convert0001MMtoMM(int val0001MM)
         {
-            return (double)(((double)val0001MM) / 1000.0);
+            return val0001MM / 1000.0;
         }
 
         /// <summary>
@@ -329,12 +329,12 @@ namespace BranoFen.Windows.SelGenerator.Sel
         /// </summary>
         public static int ConvertGto001G(double valG)
         {
-            return (int)Math.Round((double)(valG * 100.0));
+            return (int)Math.Round(valG * 100.0);
         }
 
         public static double Convert001GtoG(int val001G)
         {
-            return (double)(((double)val001G) / 100.0);
+            return val001G / 100.0;
         }
 
         /// <summary>
@@ -344,13 +344,13 @@ namespace BranoFen.Windows.SelGenerator.Sel
         {
             for (int i = 0; i < 4; i++)
             {
-                int num2 = ConvertMMto0001MM(position1.Location[i]);
-                int num3 = ConvertMMto0001MM(position2.Location[i]);
+                int location1 = ConvertMMto0001MM(position1.Location[i]);
+                int location2 = ConvertMMto0001MM(position2.Location[i]);
                 // Both coordinates are first rounded to 0.001 mm. Points count as equal when every
                 // one of the four axes differs by no more than the threshold. With the threshold
                 // at 0, 1.0004 and 0.9996 mm both round to 1000 and match. Axes are compared even
                 // when AxisPattern marks them unused.
-                if (Math.Abs((int)(num2 - num3)) > EqualLocationThreshld0001MM)
+                if (Math.Abs(location1 - location2) > EqualLocationThreshld0001MM)
                 {
                     return false;
                 }
@@ -375,13 +375,13 @@ namespace BranoFen.Windows.SelGenerator.Sel
                 // "</" at this indent is a closing tag and is skipped.
                 if (str.StartsWith(item + "<") && !str.StartsWith(item + "</"))
                 {
-                    string str2 = FileUtility.ExtractStartTagXML(str);
+                    string tag = FileUtility.ExtractStartTagXML(str);
                     // Takes the text between the first '>' and the first "</". This assumes the
                     // element opens and closes on one line, as SavePositionDataClass writes it.
                     string valueString = str.Substring(str.IndexOf(">") + 1, (str.IndexOf("</") - str.IndexOf(">")) - 1);
                     // Enum.Parse throws on a tag name that is not a SavePositionDataHierarchy
                     // member.
-                    switch (((SavePositionDataHierarchy)Enum.Parse(typeof(SavePositionDataHierarchy), str2)))
+                    switch ((SavePositionDataHierarchy)Enum.Parse(typeof(SavePositionDataHierarchy), tag))
                     {
                         case SavePositionDataHierarchy.X:
                             data.X = StringUtility.ToDouble(valueString);
@@ -449,64 +449,51 @@ namespace BranoFen.Windows.SelGenerator.Sel
             {
                 if (positionDataFileInfo.EnableFileFormatVersion)
                 {
-                    string str = string.Format(";VFF={0:X8}", positionDataFileInfo.FileFormatVersion);
-                    headerStringList.Add(str);
+                    headerStringList.Add(string.Format(";VFF={0:X8}", positionDataFileInfo.FileFormatVersion));
                 }
                 if (positionDataFileInfo.EnableDataSaveFile)
                 {
-                    string item = ";DSF=" + positionDataFileInfo.DataSaveFile;
-                    headerStringList.Add(item);
+                    headerStringList.Add(";DSF=" + positionDataFileInfo.DataSaveFile);
                 }
                 if (positionDataFileInfo.EnableCodeTypeControler)
                 {
-                    string str3 = string.Format(";CTL={0:X8}", positionDataFileInfo.CodeTypeControler);
-                    headerStringList.Add(str3);
+                    headerStringList.Add(string.Format(";CTL={0:X8}", positionDataFileInfo.CodeTypeControler));
                 }
                 if (positionDataFileInfo.EnableVersionMainApplication)
                 {
-                    string str4 = string.Format(";VMA={0:X8}", positionDataFileInfo.VersionMainApplication);
-                    headerStringList.Add(str4);
+                    headerStringList.Add(string.Format(";VMA={0:X8}", positionDataFileInfo.VersionMainApplication));
                 }
                 if (positionDataFileInfo.EnableVersionPC)
                 {
-                    string str5 = string.Format(";VPC={0:X8}", positionDataFileInfo.VersionPC);
-                    headerStringList.Add(str5);
+                    headerStringList.Add(string.Format(";VPC={0:X8}", positionDataFileInfo.VersionPC));
                 }
                 if (positionDataFileInfo.EnableMaxNoAxisDefineDataPositionFile)
                 {
-                    string str6 = string.Format(";MNAPF={0:X8}", positionDataFileInfo.MaxNoAxisDefineDataPositionFile);
-                    headerStringList.Add(str6);
+                    headerStringList.Add(string.Format(";MNAPF={0:X8}", positionDataFileInfo.MaxNoAxisDefineDataPositionFile));
                 }
                 if (positionDataFileInfo.EnableMaxStringLengthPositionComment)
                 {
-                    string str7 = string.Format(";MLSPC={0:X8}", positionDataFileInfo.MaxStringLengthPositionComment);
-                    headerStringList.Add(str7);
+                    headerStringList.Add(string.Format(";MLSPC={0:X8}", positionDataFileInfo.MaxStringLengthPositionComment));
                 }
                 if (positionDataFileInfo.EnableOutFunction)
                 {
-                    string str8 = string.Format(";OFNC={0:X8}", positionDataFileInfo.OutFunction);
-                    headerStringList.Add(str8);
+                    headerStringList.Add(string.Format(";OFNC={0:X8}", positionDataFileInfo.OutFunction));
                 }
             }
             else
             {
                 SelCommonData.SetCommonFileHeader(headerStringList, positionDataFileInfo.CodeTypeControler);
-                string str9 = string.Format(";VFF={0:X8}", positionDataFileInfo.FileFormatVersion);
-                headerStringList.Add(str9);
+                headerStringList.Add(string.Format(";VFF={0:X8}", positionDataFileInfo.FileFormatVersion));
                 headerStringList.Add(";COMMON");
-                string str10 = string.Format(";MLSPC={0:X8}", positionDataFileInfo.MaxStringLengthPositionComment);
-                headerStringList.Add(str10);
-                string str11 = string.Format(";OFNC={0:X8}", positionDataFileInfo.OutFunction);
-                headerStringList.Add(str11);
+                headerStringList.Add(string.Format(";MLSPC={0:X8}", positionDataFileInfo.MaxStringLengthPositionComment));
+                headerStringList.Add(string.Format(";OFNC={0:X8}", positionDataFileInfo.OutFunction));
                 // The axis-group, MNAPF, MNPD and AXCNFG lines are added only when there is
                 // exactly one axes group.
                 if (positionDataFileInfo.AxesGroupCount == 1)
                 {
                     headerStringList.Add(";GAX=00000000,00\"\"");
-                    string str12 = string.Format(";MNAPF={0:X8}", positionDataFileInfo.MaxNoAxisDefineDataPositionFile);
-                    headerStringList.Add(str12);
-                    string str13 = string.Format(";MNPD={0:X8}", 0x8ca0L);
-                    headerStringList.Add(str13);
+                    headerStringList.Add(string.Format(";MNAPF={0:X8}", positionDataFileInfo.MaxNoAxisDefineDataPositionFile));
+                    headerStringList.Add(string.Format(";MNPD={0:X8}", 0x8ca0L));
                     headerStringList.Add(";AXCNFG=00000000");
                 }
             }
@@ -532,7 +519,7 @@ namespace BranoFen.Windows.SelGenerator.Sel
         {
             get
             {
-                return !MathUtility.IsZero((double)this.m_codeOutFunction, double.Epsilon);
+                return !MathUtility.IsZero(this.m_codeOutFunction, double.Epsilon);
             }
         }
 
