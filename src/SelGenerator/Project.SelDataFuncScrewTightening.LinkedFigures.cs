@@ -32,7 +32,7 @@ namespace BranoFen.Windows.SelGenerator {
                     // Step index taken before this point adds any steps. ResumeSamePoint later
                     // inserts its loop head here, so this must be read before the first Add.
                     int conditionLineNumber = stepList.Count;
-                    bool flag = false;
+                    bool isErrorDetectionRequired = false;
                     if (conditionNumber.HasValue) {
                         SelGenerator.ScrewTighteningSpecification.ScrewTighteningType type = conditionInfo.TighteningMotion.Type;
                         if (type == SelGenerator.ScrewTighteningSpecification.ScrewTighteningType.TightenThenReverse) {
@@ -145,12 +145,12 @@ namespace BranoFen.Windows.SelGenerator {
                                         this.CreateProgramPositionFullTightening(stepList, positionList, movingPathList, conditionInfo, linkedAction);
                                         // Only these tightening paths request the error-detection
                                         // block below; Unscrew never does.
-                                        flag = true;
+                                        isErrorDetectionRequired = true;
                                         break;
                                     }
                                 case SelGenerator.ScrewTighteningSpecification.ScrewTighteningType.LooseTightening: {
                                         this.CreateProgramPositionLooseTightening(stepList, positionList, movingPathList, conditionInfo, linkedAction);
-                                        flag = true;
+                                        isErrorDetectionRequired = true;
                                         break;
                                     }
                                 case SelGenerator.ScrewTighteningSpecification.ScrewTighteningType.Unscrew: {
@@ -248,18 +248,18 @@ namespace BranoFen.Windows.SelGenerator {
                                     }
                             }
                         }
-                        catch (Exception ex2) {
-                            string message2 = ex2.Message;
-                            if (message2.Contains(Resources.ErrorString0134) || message2.Contains(Resources.ErrorString0135) || message2.Contains(Resources.ErrorString0136)) {
-                                message2 = message2 + Environment.NewLine + string.Format(Resources.String0285, new object[]
+                        catch (Exception ex) {
+                            string message = ex.Message;
+                            if (message.Contains(Resources.ErrorString0134) || message.Contains(Resources.ErrorString0135) || message.Contains(Resources.ErrorString0136)) {
+                                message = message + Environment.NewLine + string.Format(Resources.String0285, new object[]
 				{
 					conditionNumber
 				});
                             }
-                            throw new Exception(message2);
+                            throw new Exception(message);
                         }
                     }
-                    if (flag && conditionNumber.HasValue) {
+                    if (isErrorDetectionRequired && conditionNumber.HasValue) {
                         switch (conditionInfo.ErrorDetection.ProgramEndResumeType) {
                             case SelGenerator.ScrewTighteningSpecification.ConditionInfo.ConditionInfoErrorDetection.ErrorDetectionProgramEndResumeType.ResumeSamePoint: {
                                     // Inserted at the index recorded before any step of this point

@@ -22,7 +22,7 @@ namespace BranoFen.Windows.SelGenerator
                 /// </summary>
                 public void CreateSubroutines(List<StepData> stepList, List<PositionData> positionList, MovingPathList movingPathList)
                 {
-                    bool flag = false;
+                    bool isSolderingProgramCalled = false;
                     // Each cleaning entry may also fix its position: the arch speed settings and
                     // the project axis pattern are copied onto the position, which is stored at
                     // that entry's reserved offset in positionList.
@@ -46,26 +46,26 @@ namespace BranoFen.Windows.SelGenerator
                         {
                             this.CreateSubroutineCleaning(stepList, positionList, movingPathList, index);
                             // Only the program-execution method calls SolderingProgramStart and
-                            // WaitForSolderingProgramEnd, so only it sets flag.
+                            // WaitForSolderingProgramEnd, so only it sets isSolderingProgramCalled.
                             if (base.m_project.SolderingSpecification.Cleaning.CleaningInfo[index].CleaningDetails.Method.Type == CleaningInfo.CleaningInfoCleaningDetails.CleaningInfoCleaningMethod.CleaningMethodType.ExecuteCleaningProgram)
                             {
-                                flag = true;
+                                isSolderingProgramCalled = true;
                             }
                         }
                     }
                     if (base.m_project.SolderingSpecification.Method.Point.ProgramInfo.Count > 0)
                     {
                         this.CreateSubroutinePointSoldering(stepList, positionList, movingPathList);
-                        flag = true;
+                        isSolderingProgramCalled = true;
                     }
                     if (base.m_project.SolderingSpecification.Method.Line.ProgramInfo.Count > 0)
                     {
                         this.CreateSubroutineLineSoldering(stepList, positionList, movingPathList);
-                        flag = true;
+                        isSolderingProgramCalled = true;
                     }
                     // Point and line soldering both call the shared program start and end-wait
                     // subroutines, so those are created once after every caller is known.
-                    if (flag)
+                    if (isSolderingProgramCalled)
                     {
                         this.CreateSubroutineSolderingProgramStart(stepList, positionList, movingPathList);
                         this.CreateSubroutineWaitForSolderingProgramEnd(stepList, positionList, movingPathList);
@@ -114,41 +114,39 @@ namespace BranoFen.Windows.SelGenerator
                     stepList.Add(new StepData());
                     stepList.AddRange(StepData.MakeLineComment(string.Format("Cleaning {0:D}", index + 1), true));
                     stepList.Add(StepData.MakeBGSR(this.specifiedNumber.Subroutine.Cleaning[index], string.Empty));
-                    bool flag = true;
-                    double? nullable1 = cleaningInfo.CleaningDetails.AfterCleaningWaitTime;
-                    double num = 0.0;
+                    bool isOnePassBlock = true;
+                    double? waitTime = cleaningInfo.CleaningDetails.AfterCleaningWaitTime;
                     // The cleaning body is wrapped in a one-pass loop (DWEQ on a value fixed to
                     // zero, closed by LEAV then EDDO) only when a positive after-wait exists and
                     // the method is not a signal type of None; the loop lets an error check leave
                     // early and still skip the after-wait.
-                    if (nullable1.GetValueOrDefault() > num ? nullable1.HasValue : false)
+                    if (waitTime.GetValueOrDefault() > 0.0 ? waitTime.HasValue : false)
                     {
                         if (cleaningInfo.CleaningDetails.Method.Type == CleaningInfo.CleaningInfoCleaningDetails.CleaningInfoCleaningMethod.CleaningMethodType.Other && cleaningInfo.CleaningDetails.Method.Other.Type == SignalLevel.None)
                         {
-                            flag = false;
+                            isOnePassBlock = false;
                         }
                     }
                     else
                     {
-                        flag = false;
+                        isOnePassBlock = false;
                     }
-                    if (flag)
+                    if (isOnePassBlock)
                     {
                         // Opens the one-pass block so a detected error flag can exit before the
                         // after-cleaning wait; closed by the LEAV and EDDO emitted near the end
-                        // when flag is still true.
+                        // when isOnePassBlock is still true.
                         stepList.Add(StepData.MakeDWEQ(new Ext?(), false, new int?(), Direct.Unspedified, this.specifiedNumber.LocalInt.FixedToZero, Direct.Unspedified, 0, Direct.Unspedified, new int?(), string.Empty));
                     }
-                    nullable1 = cleaningInfo.CleaningDetails.BeforeCleaningWaitTime;
-                    num = 0.0;
+                    waitTime = cleaningInfo.CleaningDetails.BeforeCleaningWaitTime;
                     // A null or non-positive wait emits no TIMW, so zero means no wait rather than
                     // a zero-length wait.
-                    if (nullable1.GetValueOrDefault() > num ? nullable1.HasValue : false)
+                    if (waitTime.GetValueOrDefault() > 0.0 ? waitTime.HasValue : false)
                     {
-                        nullable1 = cleaningInfo.CleaningDetails.BeforeCleaningWaitTime;
-                        stepList.Add(StepData.MakeTIMW(nullable1.Value, string.Empty));
+                        waitTime = cleaningInfo.CleaningDetails.BeforeCleaningWaitTime;
+                        stepList.Add(StepData.MakeTIMW(waitTime.Value, string.Empty));
                     }
-                    double? nullable2;
+                    double? airblowValue;
                     switch (cleaningInfo.CleaningDetails.Method.Type)
                     {
                         
@@ -160,12 +158,12 @@ namespace BranoFen.Windows.SelGenerator
                             if (cleaningInfo.CleaningDetails.Method.ExecuteCleaningProgram.OutputProgramSelectionSignal)
                             {
                                 stepList.Add(StepData.MakeBTON(this.specifiedNumber.LocalFlag.OutputProgramSelectionSignal, string.Empty));
-                                int num2 = cleaningInfo.CleaningDetails.Method.ExecuteCleaningProgram.OutputBits;
+                                int outputBits = cleaningInfo.CleaningDetails.Method.ExecuteCleaningProgram.OutputBits;
                                 // Keeps only as many low bits as there are selection outports; for
                                 // example with 3 outports the mask is 7, so OutputBits 13 becomes
                                 // 5.
-                                num2 &= (1 << base.m_project.SolderingSpecification.ProgramSelectionSignalOutportCount) - 1;
-                                stepList.Add(StepData.MakeLET(this.specifiedNumber.LocalInt.ProgramSelectionSignalPattern, num2, string.Empty));
+                                outputBits &= (1 << base.m_project.SolderingSpecification.ProgramSelectionSignalOutportCount) - 1;
+                                stepList.Add(StepData.MakeLET(this.specifiedNumber.LocalInt.ProgramSelectionSignalPattern, outputBits, string.Empty));
                             }
                             else
                             {
@@ -182,15 +180,15 @@ namespace BranoFen.Windows.SelGenerator
                             break;
                         
                         case CleaningInfo.CleaningInfoCleaningDetails.CleaningInfoCleaningMethod.CleaningMethodType.Airblow:
-                            nullable2 = cleaningInfo.CleaningDetails.Method.Airblow.Repeat;
+                            airblowValue = cleaningInfo.CleaningDetails.Method.Airblow.Repeat;
                             // A single blow is emitted inline; only a repeat count other than 1
                             // gets the counted loop, which avoids an interval wait that would
                             // never be used.
-                            if (nullable2.Value == 1)
+                            if (airblowValue.Value == 1)
                             {
                                 stepList.Add(StepData.MakeBTON(cleaningInfo.CleaningDetails.Method.Airblow.ControlSignalOutportNumber.Value, string.Empty));
-                                nullable2 = cleaningInfo.CleaningDetails.Method.Airblow.Time;
-                                stepList.Add(StepData.MakeTIMW(nullable2.Value, string.Empty));
+                                airblowValue = cleaningInfo.CleaningDetails.Method.Airblow.Time;
+                                stepList.Add(StepData.MakeTIMW(airblowValue.Value, string.Empty));
                                 stepList.Add(StepData.MakeBTOF(cleaningInfo.CleaningDetails.Method.Airblow.ControlSignalOutportNumber.Value, string.Empty));
                             }
                             else
@@ -206,13 +204,13 @@ namespace BranoFen.Windows.SelGenerator
                                 stepList.Add(StepData.MakeBTOF(this.specifiedNumber.LocalFlag.LocalLoopControl, string.Empty));
                                 stepList.Add(StepData.MakeDWEQ(new Ext?(), false, new int?(), Direct.Unspedified, this.specifiedNumber.LocalInt.FixedToZero, Direct.Unspedified, 0, Direct.Unspedified, new int?(), string.Empty));
                                 stepList.Add(StepData.MakeBTON(cleaningInfo.CleaningDetails.Method.Airblow.ControlSignalOutportNumber.Value, string.Empty));
-                                nullable2 = cleaningInfo.CleaningDetails.Method.Airblow.Time;
-                                stepList.Add(StepData.MakeTIMW(nullable2.Value, string.Empty));
+                                airblowValue = cleaningInfo.CleaningDetails.Method.Airblow.Time;
+                                stepList.Add(StepData.MakeTIMW(airblowValue.Value, string.Empty));
                                 stepList.Add(StepData.MakeBTOF(cleaningInfo.CleaningDetails.Method.Airblow.ControlSignalOutportNumber.Value, string.Empty));
                                 stepList.Add(StepData.MakeSUB(new Ext?(), false, new int?(), Direct.Unspedified, this.specifiedNumber.LocalInt.LocalLoopCounter, Direct.Unspedified, 1, Direct.Unspedified, this.specifiedNumber.LocalFlag.LocalLoopControl, string.Empty));
                                 stepList.Add(StepData.MakeLEAV(new Ext?(), false, this.specifiedNumber.LocalFlag.LocalLoopControl, Direct.Unspedified, new int?(), string.Empty));
-                                double? nullable3 = cleaningInfo.CleaningDetails.Method.Airblow.Interval;
-                                stepList.Add(StepData.MakeTIMW(nullable3.Value, string.Empty));
+                                double? interval = cleaningInfo.CleaningDetails.Method.Airblow.Interval;
+                                stepList.Add(StepData.MakeTIMW(interval.Value, string.Empty));
                                 stepList.Add(StepData.MakeEDDO(string.Empty));
                             }
                             break;
@@ -260,18 +258,17 @@ namespace BranoFen.Windows.SelGenerator
                     }
                     // The error check is only emitted where the one-pass block is open, because
                     // the check may leave that block.
-                    if (flag)
+                    if (isOnePassBlock)
                     {
                         this.CreateProgramCheckDetectErrorFlag(stepList, positionList, movingPathList);
                     }
-                    nullable1 = cleaningInfo.CleaningDetails.AfterCleaningWaitTime;
-                    num = 0.0;
-                    if (nullable1.GetValueOrDefault() > num ? nullable1.HasValue : false)
+                    waitTime = cleaningInfo.CleaningDetails.AfterCleaningWaitTime;
+                    if (waitTime.GetValueOrDefault() > 0.0 ? waitTime.HasValue : false)
                     {
-                        nullable1 = cleaningInfo.CleaningDetails.AfterCleaningWaitTime;
-                        stepList.Add(StepData.MakeTIMW(nullable1.Value, string.Empty));
+                        waitTime = cleaningInfo.CleaningDetails.AfterCleaningWaitTime;
+                        stepList.Add(StepData.MakeTIMW(waitTime.Value, string.Empty));
                     }
-                    if (flag)
+                    if (isOnePassBlock)
                     {
                         stepList.Add(StepData.MakeLEAV(new Ext?(), false, new int?(), Direct.Unspedified, new int?(), string.Empty));
                         stepList.Add(StepData.MakeEDDO(string.Empty));

@@ -164,18 +164,18 @@ namespace BranoFen.Windows.SelGenerator
                                     {
                                         // The search looks for the closing Common tag at this same
                                         // hierarchy, starting from the opening line at i.
-                                        int j2 = BranoFen.Windows.AllProject.Utility.FileUtility.SearchEndTagXML(stringList, i, hierarchy, typeof(HierarchyProperties), HierarchyProperties.Common);
+                                        int j = BranoFen.Windows.AllProject.Utility.FileUtility.SearchEndTagXML(stringList, i, hierarchy, typeof(HierarchyProperties), HierarchyProperties.Common);
                                         // The rule is the same as for Individual: without an end
-                                        // tag after j2, Common keeps its current values and
+                                        // tag after j, Common keeps its current values and
                                         // nothing is skipped.
-                                        if (i < j2)
+                                        if (i < j)
                                         {
-                                            System.Collections.Generic.List<string> tmp2 = stringList.GetRange(i, (j2 - i));
+                                            System.Collections.Generic.List<string> tmp2 = stringList.GetRange(i, (j - i));
                                             Common.DeserializeProperties(tmp2, (hierarchy + 1));
-                                            // Skipping to j2 keeps the Common block's inner tags
+                                            // Skipping to j keeps the Common block's inner tags
                                             // from reaching this level's Enum.Parse, where names
                                             // such as StartSignalOutportNumber would not exist.
-                                            i = j2;
+                                            i = j;
                                         }
                                     }
                                     break;

@@ -372,12 +372,12 @@ namespace BranoFen.Windows.AllProject.Utility
         ///<exception cref="System.ArgumentException">変換元の文字列がnull、あるいはbool値に変換できない文字列</exception>
         public static bool ToBool(string str)
         {
-            bool flag;
+            bool value;
 
             try
             {
                 // A null str simply fails TryParse, which throws ArgumentException.
-                if (!bool.TryParse(str, out flag))
+                if (!bool.TryParse(str, out value))
                 {
                     throw new ArgumentException();
                 }
@@ -387,7 +387,7 @@ namespace BranoFen.Windows.AllProject.Utility
                 throw;
             }
 
-            return flag;
+            return value;
         }
 
         #endregion

@@ -134,7 +134,7 @@ namespace BranoFen.Windows.SelGenerator.Form
 		/// </summary>
 		private bool ChecknumericTextBoxValue()
 		{
-			bool flag = true;
+			bool isValid = true;
 			double gotWidth;
 			double gotHeight;
 
@@ -149,8 +149,8 @@ namespace BranoFen.Windows.SelGenerator.Form
 				numericTextBoxWidth.SetValue(ImageSettingLast.Width);
 				numericTextBoxHeight.SetValue(ImageSettingLast.Height);
 
-				flag = false;
-				return flag;
+				isValid = false;
+				return isValid;
 			}
 			// Changes are detected against the static ImageSettingLast, not m_imageSetting. Width
 			// wins if both changed; only one side is recomputed per call.
@@ -168,7 +168,7 @@ namespace BranoFen.Windows.SelGenerator.Form
 				{
 					MessageBox.Show(Resources.ErrorString0014, Resources.String0054,
 						MessageBoxButtons.OK,MessageBoxIcon.Error);
-					flag = false;
+					isValid = false;
 				}
 			}
 			else if (ImageSettingLast.Height != gotHeight)
@@ -181,12 +181,12 @@ namespace BranoFen.Windows.SelGenerator.Form
 				{
 					MessageBox.Show(Resources.ErrorString0015, Resources.String0054,
 						MessageBoxButtons.OK,MessageBoxIcon.Error);
-					flag = false;
+					isValid = false;
 				}
 			}
             // On any rejection both boxes fall back to the last accepted pair, so the cache and
             // the boxes stay equal after every call.
-            if (!flag)
+            if (!isValid)
             {
                 //エラーメッセージ表示後処理
                 gotWidth = ImageSettingLast.Width;
@@ -200,7 +200,7 @@ namespace BranoFen.Windows.SelGenerator.Form
 			ImageSettingLast.Width = m_imageSetting.Width;
 			ImageSettingLast.Height = m_imageSetting.Height;
 
-			return flag;
+			return isValid;
 		}
 		private void BackgroundImageImportForm_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{

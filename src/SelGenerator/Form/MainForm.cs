@@ -1129,10 +1129,10 @@ namespace BranoFen.Windows.SelGenerator.Form
 			// Both projects are serialised the same way and compared line by line. A different
 			// line count means unsaved changes.
 			m_project.SaveProjectClass(project1Context, tabCount);
-			var text1 = project1Context.ToArray();
+			var project1Lines = project1Context.ToArray();
             
 			m_lastProject.SaveProjectClass(project2Context, tabCount);
-			var text2 = project2Context.ToArray();
+			var project2Lines = project2Context.ToArray();
 
 			if (project1Context.Count != project2Context.Count)
 			{
@@ -1146,13 +1146,13 @@ namespace BranoFen.Windows.SelGenerator.Form
 					// drawing flags) are ignored. SetOption rewrites these from the tool options,
 					// and that alone must not count as an edit. Only the current project's line is
 					// checked for these keys.
-					if (text1[i] != text2[i]
-						&& !(text1[i].Contains("NormalLineColor")
-						|| text1[i].Contains("DispenseLineColor")
-						|| text1[i].Contains("SelectLineColor")
-						|| text1[i].Contains("ShapeLineWidth")
-						|| text1[i].Contains("DrawVertex")
-						|| text1[i].Contains("DrawArchLine")
+					if (project1Lines[i] != project2Lines[i]
+						&& !(project1Lines[i].Contains("NormalLineColor")
+						|| project1Lines[i].Contains("DispenseLineColor")
+						|| project1Lines[i].Contains("SelectLineColor")
+						|| project1Lines[i].Contains("ShapeLineWidth")
+						|| project1Lines[i].Contains("DrawVertex")
+						|| project1Lines[i].Contains("DrawArchLine")
 						))
 					{
 						return false;
@@ -1514,11 +1514,11 @@ namespace BranoFen.Windows.SelGenerator.Form
 														actionList[i].Dispense = false;
 													}
 
-													int? nullable = null;
+													int? defaultNumber = null;
 													switch (m_editMode)
 													{
 														case EditMode.MakePoint:
-															nullable = m_project.DispensingSpecification.DispensingPatternPoint.DefaultMovingPatternNo;
+															defaultNumber = m_project.DispensingSpecification.DispensingPatternPoint.DefaultMovingPatternNo;
 															break;
 														case EditMode.MakeLine:
 														case EditMode.MakeArc:
@@ -1527,25 +1527,25 @@ namespace BranoFen.Windows.SelGenerator.Form
 														case EditMode.MakeRectSpiral:
 														case EditMode.MakeZigzag:
 														case EditMode.MakeSquare:
-															nullable = m_project.DispensingSpecification.DispensingPatternLine.DefaultMovingPatternNo;
+															defaultNumber = m_project.DispensingSpecification.DispensingPatternLine.DefaultMovingPatternNo;
 															break;
 													}
-													actionList[i].DispenseData.MovingPatternNo = nullable;
+													actionList[i].DispenseData.MovingPatternNo = defaultNumber;
 													break;
 												case SelGeneratorSpecification.Soldering:
-													nullable = null;
+													defaultNumber = null;
 													switch (m_editMode)
 													{
 														case EditMode.MakePoint:
-															nullable = m_project.SolderingSpecification.Method.Point.DefaultProgramNumberForDrawingItems;
+															defaultNumber = m_project.SolderingSpecification.Method.Point.DefaultProgramNumberForDrawingItems;
 															break;
 														case EditMode.MakeLine:
 														case EditMode.MakeArc:
 														case EditMode.MakeCircle:
-															nullable = m_project.SolderingSpecification.Method.Line.DefaultProgramNumberForDrawingItems;
+															defaultNumber = m_project.SolderingSpecification.Method.Line.DefaultProgramNumberForDrawingItems;
 															break;
 													}
-													actionList[i].SolderingData.ProgramNumber = nullable;
+													actionList[i].SolderingData.ProgramNumber = defaultNumber;
 													break;
 												case SelGeneratorSpecification.ScrewTightening:
 													actionList[i].ScrewTighteningData.ConditionNumber = m_project.ScrewTighteningSpecification.DefaultConditionNumberForDrawingItems;
@@ -2731,19 +2731,19 @@ namespace BranoFen.Windows.SelGenerator.Form
 						}
 						break;
 					case SelGeneratorSpecification.Soldering:
-						int? nullable = null;
+						int? defaultNumber = null;
 						switch (action.Type)
 						{
 							case Action.ActionType.PointMove:
-								nullable = m_project.SolderingSpecification.Method.Point.DefaultProgramNumberForDrawingItems;
+								defaultNumber = m_project.SolderingSpecification.Method.Point.DefaultProgramNumberForDrawingItems;
 								break;
 							case Action.ActionType.LineMove:
 							case Action.ActionType.ArcMove:
 							case Action.ActionType.CircleMove:
-								nullable = m_project.SolderingSpecification.Method.Line.DefaultProgramNumberForDrawingItems;
+								defaultNumber = m_project.SolderingSpecification.Method.Line.DefaultProgramNumberForDrawingItems;
 								break;
 						}
-						action.SolderingData.ProgramNumber = nullable;
+						action.SolderingData.ProgramNumber = defaultNumber;
 						break;
 					case SelGeneratorSpecification.ScrewTightening:
 						action.ScrewTighteningData.ConditionNumber = m_project.ScrewTighteningSpecification.DefaultConditionNumberForDrawingItems;

@@ -79,35 +79,35 @@ namespace BranoFen.Windows.SelGenerator.Form
             for (int num_axes = 0; num_axes < 4; num_axes++)
             {
                 bool isEffective;
-                int num;
+                int axisIndex;
                 Label label;
                 switch (num_axes)
                 {
                     case 0:
                         {
                             isEffective = Define.IsEffectiveX(this.m_project.AxisPattern);
-                            num = 0;
+                            axisIndex = 0;
                             label = this.labelSimulationAxisSpecificParameterX;
                             break;
                         }
                     case 1:
                         {
                             isEffective = Define.IsEffectiveY(this.m_project.AxisPattern);
-                            num = 1;
+                            axisIndex = 1;
                             label = this.labelSimulationAxisSpecificParameterY;
                             break;
                         }
                     case 2:
                         {
                             isEffective = Define.IsEffectiveZ(this.m_project.AxisPattern);
-                            num = 2;
+                            axisIndex = 2;
                             label = this.labelSimulationAxisSpecificParameterZ;
                             break;
                         }
                     case 3:
                         {
                             isEffective = Define.IsEffectiveR(this.m_project.AxisPattern);
-                            num = 3;
+                            axisIndex = 3;
                             label = this.labelSimulationAxisSpecificParameterR;
                             break;
                         }
@@ -120,36 +120,36 @@ namespace BranoFen.Windows.SelGenerator.Form
                 // designer contents and are disabled below.
                 if (isEffective)
                 {
-                    axisSpecificParameter.DirectionMove[num].SetNullableValue((this.m_project.SimulationProperty.DirectionMove[num] == null) ? ((double?)null) : ((double?)this.m_project.SimulationProperty.DirectionMove[num]));
-                    axisSpecificParameter.VelocityMaxEachAxis[num].SetNullableValue((this.m_project.SimulationProperty.VelocityMaxEachAxis[num] == null) ? ((double?)null) : ((double?)this.m_project.SimulationProperty.VelocityMaxEachAxis[num]));
+                    axisSpecificParameter.DirectionMove[axisIndex].SetNullableValue((this.m_project.SimulationProperty.DirectionMove[axisIndex] == null) ? ((double?)null) : ((double?)this.m_project.SimulationProperty.DirectionMove[axisIndex]));
+                    axisSpecificParameter.VelocityMaxEachAxis[axisIndex].SetNullableValue((this.m_project.SimulationProperty.VelocityMaxEachAxis[axisIndex] == null) ? ((double?)null) : ((double?)this.m_project.SimulationProperty.VelocityMaxEachAxis[axisIndex]));
                     // FindStringExact returns -1 when the stored value is not one of the list
                     // items. A null or unknown value therefore leaves the combo box with no
                     // selection.
-                    axisSpecificParameter.ResolutionEncoder[num].SelectedIndex = axisSpecificParameter.ResolutionEncoder[num].FindStringExact(BranoFen.Windows.AllProject.Utility.StringUtility.ToString(this.m_project.SimulationProperty.ResolutionEncoder[num]));
-                    axisSpecificParameter.RatioDivisionEncoder[num].SelectedIndex = axisSpecificParameter.RatioDivisionEncoder[num].FindStringExact(BranoFen.Windows.AllProject.Utility.StringUtility.ToString(this.m_project.SimulationProperty.RatioDivisionEncoder[num]));
-                    axisSpecificParameter.AdjustmentLengthMeasurement[num].SetNullableValue((this.m_project.SimulationProperty.AdjustmentLengthMeasurement[num] == null) ? ((double?)null) : ((double?)this.m_project.SimulationProperty.AdjustmentLengthMeasurement[num]));
-                    axisSpecificParameter.LeadScrew[num].SetNullableValue((this.m_project.SimulationProperty.LeadScrew[num] == null) ? ((double?)null) : ((double?)this.m_project.SimulationProperty.LeadScrew[num]));
-                    axisSpecificParameter.NumeratorGearRatio[num].SetNullableValue((this.m_project.SimulationProperty.NumeratorGearRatio[num] == null) ? ((double?)null) : ((double?)this.m_project.SimulationProperty.NumeratorGearRatio[num]));
-                    axisSpecificParameter.DenominatorGearRatio[num].SetNullableValue((this.m_project.SimulationProperty.DenominatorGearRatio[num] == null) ? ((double?)null) : ((double?)this.m_project.SimulationProperty.DenominatorGearRatio[num]));
-                    axisSpecificParameter.PositionGain[num].SetNullableValue((this.m_project.SimulationProperty.PositionGain[num] == null) ? ((double?)null) : ((double?)this.m_project.SimulationProperty.PositionGain[num]));
-                    axisSpecificParameter.ModeRotation[num].SetNullableValue((this.m_project.SimulationProperty.ModeRotation[num] == null) ? ((double?)null) : ((double?)this.m_project.SimulationProperty.ModeRotation[num]));
-                    axisSpecificParameter.ControlShortCut[num].SetNullableValue((this.m_project.SimulationProperty.ControlShortCut[num] == null) ? ((double?)null) : ((double?)this.m_project.SimulationProperty.ControlShortCut[num]));
+                    axisSpecificParameter.ResolutionEncoder[axisIndex].SelectedIndex = axisSpecificParameter.ResolutionEncoder[axisIndex].FindStringExact(BranoFen.Windows.AllProject.Utility.StringUtility.ToString(this.m_project.SimulationProperty.ResolutionEncoder[axisIndex]));
+                    axisSpecificParameter.RatioDivisionEncoder[axisIndex].SelectedIndex = axisSpecificParameter.RatioDivisionEncoder[axisIndex].FindStringExact(BranoFen.Windows.AllProject.Utility.StringUtility.ToString(this.m_project.SimulationProperty.RatioDivisionEncoder[axisIndex]));
+                    axisSpecificParameter.AdjustmentLengthMeasurement[axisIndex].SetNullableValue((this.m_project.SimulationProperty.AdjustmentLengthMeasurement[axisIndex] == null) ? ((double?)null) : ((double?)this.m_project.SimulationProperty.AdjustmentLengthMeasurement[axisIndex]));
+                    axisSpecificParameter.LeadScrew[axisIndex].SetNullableValue((this.m_project.SimulationProperty.LeadScrew[axisIndex] == null) ? ((double?)null) : ((double?)this.m_project.SimulationProperty.LeadScrew[axisIndex]));
+                    axisSpecificParameter.NumeratorGearRatio[axisIndex].SetNullableValue((this.m_project.SimulationProperty.NumeratorGearRatio[axisIndex] == null) ? ((double?)null) : ((double?)this.m_project.SimulationProperty.NumeratorGearRatio[axisIndex]));
+                    axisSpecificParameter.DenominatorGearRatio[axisIndex].SetNullableValue((this.m_project.SimulationProperty.DenominatorGearRatio[axisIndex] == null) ? ((double?)null) : ((double?)this.m_project.SimulationProperty.DenominatorGearRatio[axisIndex]));
+                    axisSpecificParameter.PositionGain[axisIndex].SetNullableValue((this.m_project.SimulationProperty.PositionGain[axisIndex] == null) ? ((double?)null) : ((double?)this.m_project.SimulationProperty.PositionGain[axisIndex]));
+                    axisSpecificParameter.ModeRotation[axisIndex].SetNullableValue((this.m_project.SimulationProperty.ModeRotation[axisIndex] == null) ? ((double?)null) : ((double?)this.m_project.SimulationProperty.ModeRotation[axisIndex]));
+                    axisSpecificParameter.ControlShortCut[axisIndex].SetNullableValue((this.m_project.SimulationProperty.ControlShortCut[axisIndex] == null) ? ((double?)null) : ((double?)this.m_project.SimulationProperty.ControlShortCut[axisIndex]));
                     // Skips the disabling block, which applies only to axes not used by the
                     // pattern.
                     continue;
                 }
                 label.Enabled = false;
-                axisSpecificParameter.DirectionMove[num].Enabled = false;
-                axisSpecificParameter.VelocityMaxEachAxis[num].Enabled = false;
-                axisSpecificParameter.ResolutionEncoder[num].Enabled = false;
-                axisSpecificParameter.RatioDivisionEncoder[num].Enabled = false;
-                axisSpecificParameter.AdjustmentLengthMeasurement[num].Enabled = false;
-                axisSpecificParameter.LeadScrew[num].Enabled = false;
-                axisSpecificParameter.NumeratorGearRatio[num].Enabled = false;
-                axisSpecificParameter.DenominatorGearRatio[num].Enabled = false;
-                axisSpecificParameter.PositionGain[num].Enabled = false;
-                axisSpecificParameter.ModeRotation[num].Enabled = false;
-                axisSpecificParameter.ControlShortCut[num].Enabled = false;
+                axisSpecificParameter.DirectionMove[axisIndex].Enabled = false;
+                axisSpecificParameter.VelocityMaxEachAxis[axisIndex].Enabled = false;
+                axisSpecificParameter.ResolutionEncoder[axisIndex].Enabled = false;
+                axisSpecificParameter.RatioDivisionEncoder[axisIndex].Enabled = false;
+                axisSpecificParameter.AdjustmentLengthMeasurement[axisIndex].Enabled = false;
+                axisSpecificParameter.LeadScrew[axisIndex].Enabled = false;
+                axisSpecificParameter.NumeratorGearRatio[axisIndex].Enabled = false;
+                axisSpecificParameter.DenominatorGearRatio[axisIndex].Enabled = false;
+                axisSpecificParameter.PositionGain[axisIndex].Enabled = false;
+                axisSpecificParameter.ModeRotation[axisIndex].Enabled = false;
+                axisSpecificParameter.ControlShortCut[axisIndex].Enabled = false;
             }
         }
 
