@@ -164,15 +164,14 @@ namespace BranoFen.Windows.SelGenerator
         /// </summary>
         public ArchData()
         {
-            // These literals equal the Default constants declared above. Change both together.
             m_effective = false;
             m_type = ArchType.CpMove;
             m_startTriggerZ = 0.0;
             m_endTriggerZ = 0.0;
             m_topZ = 0.0;
-            m_vel = 30;
-            m_acc = 0.3;
-            m_dcl = 0.3;
+            m_vel = DefaultVel;
+            m_acc = DefaultAcc;
+            m_dcl = DefaultDcl;
         }
 
         /// <summary>

@@ -62,12 +62,10 @@ namespace BranoFen.Windows.SelGenerator
         public DispenseBackData()
         {
             m_effective = false;
-            // Position gets the motion defaults 30, 0.3 and 0.3, which equal DefaultVel,
-            // DefaultAcc and DefaultDcl above. Change both together.
             m_position = new PositionData();
-            m_position.Vel = 30;
-            m_position.Acc = 0.3;
-            m_position.Dcl = 0.3;
+            m_position.Vel = DefaultVel;
+            m_position.Acc = DefaultAcc;
+            m_position.Dcl = DefaultDcl;
         }
 
         /// <summary>

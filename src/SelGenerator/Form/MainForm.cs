@@ -742,9 +742,9 @@ namespace BranoFen.Windows.SelGenerator.Form
 					// SelectionChanged, which rebuilds the action selection from the half-updated
 					// grid.
 					dataGridView.SelectionChanged -= dataGridView_SelectionChanged;
-					for (var j = 0; j < 3; j++)
+					for (var j = 0; j < CountRow1Action; j++)
 					{
-						dataGridView.Rows.RemoveAt(3 * i);
+						dataGridView.Rows.RemoveAt(CountRow1Action * i);
 					}
 					dataGridView.SelectionChanged += dataGridView_SelectionChanged;
 				}
@@ -3238,14 +3238,14 @@ namespace BranoFen.Windows.SelGenerator.Form
 			// share one colour.
 			if ((e.RowIndex / CountRow1Action) % 2 == 0)
 			{
-				for (var i = 0; i < 3; i++)
+				for (var i = 0; i < CountRow1Action; i++)
 				{
 					dgv.Rows[e.RowIndex + i].DefaultCellStyle.BackColor = Color.Azure;
 				}
 			}
 			else
 			{
-				for (var i = 0; i < 3; i++)
+				for (var i = 0; i < CountRow1Action; i++)
 				{
 					dgv.Rows[e.RowIndex + i].DefaultCellStyle.BackColor = Color.Empty; // デフォルトに戻す
 				}
