@@ -7,7 +7,7 @@ using Xunit;
 namespace BranoFen.Windows.SelGenerator.Tests
 {
     /// <summary>
-    /// Jobs 13-20: each maker is fed the clicks a user gives, the way panelViewer_MouseMove
+    /// Drawing: each maker is fed the clicks a user gives, the way panelViewer_MouseMove
     /// (SetLocation) and panelViewer_MouseDown (ChangeNextPhase, then GetAction once completed)
     /// feed it. Dialog values are copied into the maker as MainForm copies them.
     /// </summary>

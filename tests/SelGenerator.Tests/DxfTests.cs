@@ -10,7 +10,7 @@ using Xunit;
 namespace BranoFen.Windows.SelGenerator.Tests
 {
     /// <summary>
-    /// Job 5: DxfConverter.ReadDxfFile on an ASCII DXF, and the options MainForm applies after it.
+    /// DXF import: DxfConverter.ReadDxfFile on an ASCII DXF, and the options MainForm applies after it.
     /// </summary>
     public class DxfTests : IDisposable
     {

@@ -9,9 +9,10 @@ using Xunit;
 namespace BranoFen.Windows.SelGenerator.Tests
 {
     /// <summary>
-    /// Jobs 11, 12, 21, 23-30 on a project made as newProjectMenu_Click makes it, with moves drawn
-    /// by the makers and added as panelViewer_MouseDown adds them. The menu handlers' loops over the
-    /// selection are repeated here in the same order; the viewer and grid parts are left out.
+    /// Selecting, dragging, measuring and editing on a project made as newProjectMenu_Click makes
+    /// it, with moves drawn by the makers and added as panelViewer_MouseDown adds them. The menu
+    /// handlers' loops over the selection are repeated here in the same order; the viewer and grid
+    /// parts are left out.
     /// </summary>
     public class EditingTests
     {
@@ -96,7 +97,7 @@ namespace BranoFen.Windows.SelGenerator.Tests
 
         #endregion
 
-        #region Job 11: select
+        #region Select
 
         /// <summary>Click, Shift+click (twice), a miss, a rubber band dragged up-left, Select all, Esc.</summary>
         [Fact]
@@ -150,7 +151,7 @@ namespace BranoFen.Windows.SelGenerator.Tests
 
         #endregion
 
-        #region Job 12: drag
+        #region Drag
 
         /// <summary>Drag the joint; the pointer near the point move at (40,20) snaps onto it, and both lines follow.</summary>
         [Fact]
@@ -224,7 +225,7 @@ namespace BranoFen.Windows.SelGenerator.Tests
 
         #endregion
 
-        #region Job 21: measure
+        #region Measure
 
         /// <summary>Start (0,0), pointer at (3,4); with Ctrl the end is held on the vertical through the start.</summary>
         [Theory]
@@ -248,7 +249,7 @@ namespace BranoFen.Windows.SelGenerator.Tests
 
         #endregion
 
-        #region Jobs 23-26: divide, exchange, cut/copy/paste/delete, reorder
+        #region Divide, exchange, cut/copy/paste/delete, reorder
 
         [Fact]
         public void DivideSplitsTheSelectedLineAtItsMidpoint()
@@ -390,7 +391,7 @@ namespace BranoFen.Windows.SelGenerator.Tests
 
         #endregion
 
-        #region Jobs 27-29: translate, rotate, invert
+        #region Translate, rotate, invert
 
         [Fact]
         public void TranslateMovesOnlyTheSelection()
@@ -463,7 +464,7 @@ namespace BranoFen.Windows.SelGenerator.Tests
 
         #endregion
 
-        #region Job 30: undo / redo
+        #region Undo / redo
 
         /// <summary>Draw a line (undo pushed first), Undo removes it, Redo brings it back.</summary>
         [Fact]

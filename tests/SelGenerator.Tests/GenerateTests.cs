@@ -14,7 +14,7 @@ using ErrorDetection = BranoFen.Windows.SelGenerator.ScrewTighteningSpecificatio
 namespace BranoFen.Windows.SelGenerator.Tests
 {
     /// <summary>
-    /// Job 35 (Generate): builds projects the way New project, the draw tools and the property
+    /// Generate: builds projects the way New project, the draw tools and the property
     /// dialog do, then calls Project.GenerateProgramPosition as MainForm.generateMenu_Click does.
     /// </summary>
     internal static class GenerateProject

@@ -177,7 +177,7 @@ namespace BranoFen.Windows.SelGenerator.Tests
         }
 
         /// <summary>
-        /// Job 1: the dialog is filled and OK pressed, then the project is completed as
+        /// New project: the dialog is filled and OK pressed, then the project is completed as
         /// newProjectMenu_Click does (MainForm.cs:2030-2034).
         /// </summary>
         [Theory]
@@ -260,7 +260,7 @@ namespace BranoFen.Windows.SelGenerator.Tests
         }
 
         /// <summary>
-        /// Jobs 2-3: a project saved as MainForm saves it opens again with the same actions and
+        /// Save and open: a project saved as MainForm saves it opens again with the same actions and
         /// properties, in each variant (each writes only its own specification).
         /// </summary>
         [Theory]

@@ -11,7 +11,7 @@ using D = BranoFen.Windows.SelGenerator.Tests.ProjectFileTestsDialogs;
 namespace BranoFen.Windows.SelGenerator.Tests
 {
     /// <summary>
-    /// Job 34 sub-jobs: the simulation-parameter import of ProjectPropertyForm and the pattern and
+    /// Project properties: the simulation-parameter import of ProjectPropertyForm and the pattern and
     /// program list exports/imports, run through their button handlers with the dialogs answered.
     /// </summary>
     public class PropertyListTests : IDisposable
@@ -56,7 +56,7 @@ namespace BranoFen.Windows.SelGenerator.Tests
         }
 
         /// <summary>
-        /// Job 34a: a TTA parameter file sets the shared and per-axis simulation parameters, for the
+        /// A TTA parameter file sets the shared and per-axis simulation parameters, for the
         /// axes both the file's PatternAxis and the project have; OK stores them in the project.
         /// Lines of another field count, an out-of-range axis, a shared entry with axis 1 and an
         /// unknown number are passed over.
@@ -138,7 +138,7 @@ namespace BranoFen.Windows.SelGenerator.Tests
         }
 
         /// <summary>
-        /// Job 34b: the point pattern list exported to .sgpsmpd is imported into another list, as
+        /// The point pattern list exported to .sgpsmpd is imported into another list, as
         /// ProjectPropertyForm sets the lists up (AxisPattern, then Initialize with copies). An
         /// existing list asks replace or merge; on merge, a clashing number is overwritten or kept.
         /// Imported steps take the target's axes: Z is reset on an XY target.
@@ -193,7 +193,7 @@ namespace BranoFen.Windows.SelGenerator.Tests
         }
 
         /// <summary>
-        /// Job 34c: the soldering point program list exported to .sgprgps and imported into another
+        /// The soldering point program list exported to .sgprgps and imported into another
         /// list, with the same replace/merge choices.
         /// </summary>
         [Theory]

@@ -7,7 +7,7 @@ using Xunit;
 namespace BranoFen.Windows.SelGenerator.Tests
 {
     /// <summary>
-    /// Job 35's Save (ResultViewForm.saveButton_Click): StepData.SaveFile, then PositionData.SaveFile.
+    /// The result view's Save (ResultViewForm.saveButton_Click): StepData.SaveFile, then PositionData.SaveFile.
     /// </summary>
     public class SelFileTests : IDisposable
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace BranoFen.Windows.SelGenerator.Tests
 {
     /// <summary>
-    /// Jobs 4 and 37: the options are written on exit (Settings.SaveToXmlFile) and read at the
+    /// Options: the options are written on exit (Settings.SaveToXmlFile) and read at the
     /// next start (LoadFromXmlFile). ApplicationData is pointed at a temporary folder.
     /// </summary>
     public class SettingsTests : IDisposable

@@ -12,7 +12,7 @@ using D = BranoFen.Windows.SelGenerator.Tests.ProjectFileTestsDialogs;
 namespace BranoFen.Windows.SelGenerator.Tests
 {
     /// <summary>
-    /// Job 9: TrackList.ReadColumnHeader and TrackList.ReadFile on a servo-monitor log.
+    /// Track data: TrackList.ReadColumnHeader and TrackList.ReadFile on a servo-monitor log.
     /// </summary>
     public class TrackDataTests : IDisposable
     {
@@ -139,7 +139,7 @@ namespace BranoFen.Windows.SelGenerator.Tests
     }
 
     /// <summary>
-    /// Job 10: EncoderResolutionCalculationForm as the track dialog's buttonCalculateX/Y_Click uses
+    /// Encoder resolution: EncoderResolutionCalculationForm as the track dialog's buttonCalculateX/Y_Click uses
     /// it: ShowDialog, OK, then EncoderResolutionCalculation.
     /// </summary>
     public class TrackDataEncoderResolutionTests
