@@ -174,9 +174,9 @@ namespace BranoFen.Windows.SelGenerator
                 // Move to the first point
                 //
                 stepList.AddRange( StepData.MakeLineComment( string.Format( "[{0:D4}]", 0 ), true ) );
-                // The first group's start point is reached only through the work home subroutine,
-                // labelled [0000]. The step loop below begins with the second group, so the first
-                // group's actions themselves are never emitted as steps.
+                // The first group is the work-home move alone, which never connects to the next
+                // action. It is reached through the work home subroutine, labelled [0000], so the
+                // step loop below begins with the second group.
                 stepList.Add( StepData.MakeEXSR( m_project.WorkHomeSubroutineNumber, "Execute subroutine" ) );
 
                 // A fresh copy is taken because the earlier instance, with the arch speeds set, is
@@ -903,8 +903,8 @@ namespace BranoFen.Windows.SelGenerator
                             case ActionType.LineMove:
                                 dispensingPatternList = m_project.m_dispensingSpecification.DispensingPatternLine.DispensingPatternList;
                                 // arrayPosition still holds the last action of the group from the
-                                // loop above. The direction comes from its end and start points,
-                                // in that argument order.
+                                // loop above. CalculateAngleDegree(end, start) is the direction
+                                // from start toward end, so the moves go on along the line.
                                 nextMovingDirection = Vector2.CalculateAngleDegree( arrayPosition[1].GetVector2(), arrayPosition[0].GetVector2() );
                                 break;
 

@@ -23,8 +23,8 @@ namespace BranoFen.Windows.SelGenerator
                     bool bitFitting = false;
                     bool driving = false;
                     List<int> conditionNumberList = new List<int>();
-                    // Entry 0 of m_linkedActionList is skipped, so its condition is never
-                    // collected. Only the first action of each later entry is read.
+                    // Entry 0 of m_linkedActionList, the work-home move, has no condition and is
+                    // skipped. Only the first action of each later entry is read.
                     for (int index = 1; index < m_linkedActionList.Count; index++)
                     {
                         int? conditionNumber = m_linkedActionList[index][0].ScrewTighteningData.ConditionNumber;

@@ -264,8 +264,8 @@ namespace BranoFen.Windows.SelGenerator
 
                     // 使用するネジ締め条件番号を求める
                     List<int> udingConditionNumberList = new List<int>();
-                    // The loop starts at 1, so linked group 0 is excluded from the condition
-                    // lookup. Only the first action of each group supplies the condition number.
+                    // The loop starts at 1: linked group 0 is the work-home move, which has no
+                    // condition. Only the first action of each group supplies the condition number.
                     for (var j = 1; j < m_linkedActionList.Count; j++)
                     {
                         if (m_linkedActionList[j][0].ScrewTighteningData.ConditionNumber != null)
