@@ -1,8 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using BranoFen.Windows.AllProject.OpenGL;
+using BranoFen.Windows.AllProject.Utility;
+using BranoFen.Windows.SelGenerator.Form;
 using BranoFen.Windows.SelGenerator.Sel;
 using Xunit;
+using D = BranoFen.Windows.SelGenerator.Tests.ProjectFileTestsDialogs;
 
 namespace BranoFen.Windows.SelGenerator.Tests
 {
@@ -87,6 +91,22 @@ namespace BranoFen.Windows.SelGenerator.Tests
 
             var expected = new List<string>(header.Split('|')) { "1,,,,1.000,2.000,,,,,," };
             Assert.Equal(expected.ToArray(), ReadBack());
+        }
+
+        /// <summary>
+        /// Save with a step file that can't be written (no file can be made in /proc): a message
+        /// says so, and no position file is asked for.
+        /// </summary>
+        [Fact]
+        public void Save_UnwritableStepFile_IsReported()
+        {
+            using (var form = new ResultViewForm(new Vector3(), new Vector3(200, 200, 100), CoordinateSystemXY.Type1,
+                Steps(), Positions(), new MovingPathList(RenderingDirection.Normal), 189, 1, 1))
+            {
+                var messages = D.Run(() => D.Click(form, "saveButton_Click"), D.File("/proc/SelFileTests.t2pg"));
+
+                Assert.DoesNotContain("unexpected", Assert.Single(messages));
+            }
         }
     }
 }

@@ -541,8 +541,9 @@ namespace BranoFen.Windows.SelGenerator.Form
                     saveFileDialog1.FileName,
                     m_codeTypeController);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, Resources.String0054, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
@@ -583,8 +584,9 @@ namespace BranoFen.Windows.SelGenerator.Form
                         m_outFunctionPosition,
                         m_positionNumberTop);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, Resources.String0054, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
         }
