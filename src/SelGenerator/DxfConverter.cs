@@ -422,13 +422,22 @@ namespace BranoFen.Windows.SelGenerator
             if ((dxf.Flags & PolylineFlags.ClosedPolyline) == PolylineFlags.ClosedPolyline)
             {
                 // This indexes vertex 0 and the last vertex, so a closed polyline is expected to
-                // have at least one vertex.
-                var pdStart = new PositionData(dxf.LwPolylineVertexList[dxf.LwPolylineVertexList.Count - 1].Location);
-                var pdEnd = new PositionData(dxf.LwPolylineVertexList[0].Location);
+                // have at least one vertex. The last vertex's bulge belongs to this closing
+                // segment, so a nonzero one makes it an arc.
+                if (0 != dxf.LwPolylineVertexList[dxf.LwPolylineVertexList.Count - 1].Bulge)
+                {
+                    actionList.Add(ConvertPolylineARC(dxf.LwPolylineVertexList[dxf.LwPolylineVertexList.Count - 1].Location.ToVector3(),
+                        dxf.LwPolylineVertexList[0].Location.ToVector3(), dxf.LwPolylineVertexList[dxf.LwPolylineVertexList.Count - 1].Bulge));
+                }
+                else
+                {
+                    var pdStart = new PositionData(dxf.LwPolylineVertexList[dxf.LwPolylineVertexList.Count - 1].Location);
+                    var pdEnd = new PositionData(dxf.LwPolylineVertexList[0].Location);
 
-                var line = new LineMove(pdStart, pdEnd);
+                    var line = new LineMove(pdStart, pdEnd);
 
-                actionList.Add(line);
+                    actionList.Add(line);
+                }
             }
 
             return actionList;
@@ -1088,11 +1097,19 @@ namespace BranoFen.Windows.SelGenerator
             // full ellipse from 0 to 2*pi becomes 36 lines.
             double dTheta = EllipseDivideAngle * (Math.PI / 180);  // ラジアン取得のため
 
+            // An end parameter below the start means the arc crosses parameter 0, so the end is
+            // taken one turn further on.
+            double dEndParameter = dxf.EndParameter;
+            if (dEndParameter < dxf.StartParameter)
+            {
+                dEndParameter += MathUtility.TwoPI;
+            }
+
             // The strict < stops before the end parameter, so the final line below reaches the
-            // exact end without a duplicate point. An end parameter not above the start gives just
+            // exact end without a duplicate point. An end parameter equal to the start gives just
             // that one line.
             for (double stTheta = dxf.StartParameter + dTheta;
-                stTheta < dxf.EndParameter;
+                stTheta < dEndParameter;
                 stTheta += dTheta)
             {
                 vecEnd = MathUtility.CalculateRotatePoint(new Vector2(dMajorAxis * Math.Cos(stTheta),

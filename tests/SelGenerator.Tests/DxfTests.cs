@@ -131,6 +131,23 @@ namespace BranoFen.Windows.SelGenerator.Tests
             AssertAction<ArcMove>(Assert.Single(Assert.Single(groups)), 0, 0, passX, passY, 10, 0);
         }
 
+        // Curves that run through angle 0: a closed LWPOLYLINE whose last vertex has bulge 1 closes
+        // with a counter-clockwise half circle, and an ellipse from parameter 5 to 1 (radians)
+        // runs on through parameter 0 in 10-degree lines.
+        [Fact]
+        public void ClosingBulgeAndEllipseThroughZero_KeepTheirShape()
+        {
+            string entities = "0|LWPOLYLINE|8|0|90|2|70|1|10|0|20|0|10|10|20|0|42|1|"
+                            + "0|ELLIPSE|8|0|10|0|20|0|30|0|11|10|21|0|31|0|40|0.5|41|5|42|1|";
+
+            List<List<ActionBase>> groups = DxfConverter.ReadDxfFile(WriteDxf("", entities), 1.0);
+
+            Assert.Equal(2, groups[0].Count);
+            AssertAction<ArcMove>(groups[0][1], 10, 0, 5, 5, 0, 0);
+            Assert.Equal(14, groups[1].Count);
+            AssertAction<LineMove>(groups[1][13], 10 * Math.Cos(5 + 13 * Math.PI / 18), 5 * Math.Sin(5 + 13 * Math.PI / 18), 10 * Math.Cos(1), 5 * Math.Sin(1));
+        }
+
         // An INSERT puts the block's base point (here B1's (2,3)) on the insert point, each INSERT
         // on its own copy of the block, so a block placed twice lands at both points; an INSERT
         // inside a block adds its own offset to the outer one.
