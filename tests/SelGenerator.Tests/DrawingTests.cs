@@ -221,12 +221,14 @@ namespace BranoFen.Windows.SelGenerator.Tests
         }
 
         /// <summary>
-        /// A click the maker refuses (on the start point, or a pass point on the chord) keeps the
-        /// phase, so the maker completes only on the last click.
+        /// A click the maker refuses (on the start point, or a pass point on the chord, also where
+        /// decimal coordinates put it there only up to rounding) keeps the phase, so the maker
+        /// completes only on the last click.
         /// </summary>
         [Theory]
         [InlineData(typeof(LineMoveMaker), new double[] { 5, 5, 5, 5, 8, 9 })]
         [InlineData(typeof(ArcMoveMaker), new double[] { 0, 0, 10, 0, 5, 0, 5, 5 })]
+        [InlineData(typeof(ArcMoveMaker), new double[] { 0.1, 0.3, 0.3, 0.9, 0.2, 0.6, 0, 1 })]
         [InlineData(typeof(CircleMoveMaker), new double[] { 0, 0, 10, 0, 5, 0, 5, 5 })]
         [InlineData(typeof(SpiralMoveMaker), new double[] { 5, 5, 5, 5, 8, 9 })]
         [InlineData(typeof(RectSpiralMoveMaker), new double[] { 5, 5, 5, 5, 8, 9 })]

@@ -11,6 +11,13 @@ namespace BranoFen.Windows.AllProject.Utility
         /// </summary>
         public const double Epsilon = 5E-324;
 
+        /// <summary>
+        /// 3点が同一線上にあると判断する閾値(3点が作る三角形の面積の2倍)。
+        /// Well above the rounding of decimal coordinates and below the smallest triangle on a
+        /// 0.001 grid (1E-6).
+        /// </summary>
+        public const double OnLineThreshold = 1E-7;
+
         public const double HalfPI = Math.PI / 2;
         public const double PI = Math.PI;
         public const double ThreeHalfPI = Math.PI * 3 / 2;

@@ -137,7 +137,7 @@ namespace BranoFen.Windows.SelGenerator.Action
 		{
 			// The array form needs at least three entries in start, pass, end order. All three
 			// pairs must be apart before the collinearity test runs, and that test uses
-			// double.Epsilon as its tolerance.
+			// MathUtility.OnLineThreshold as its tolerance.
 			return CheckVertex(
 							new Vector2[] { startLocation, passLocation, endLocation }
 					 );
@@ -163,7 +163,7 @@ namespace BranoFen.Windows.SelGenerator.Action
 			// 始点、通過点、終点の3点が一直線上に並んでたらエラー
 			if ( MathUtility.IsOnLine3Point(
 								locationAry[ArcVertexNumber.Start], locationAry[ArcVertexNumber.Pass],
-								locationAry[ArcVertexNumber.End], double.Epsilon
+								locationAry[ArcVertexNumber.End], MathUtility.OnLineThreshold
 							) ) {
 				return false;
 			}

@@ -157,8 +157,8 @@ namespace BranoFen.Windows.SelGenerator.Action
 		public static bool CheckVertex( Vector2 startLocation, Vector2 pass1Location , Vector2 pass2Location)
 		{
 			// The array form needs at least three entries in start, pass 1, pass 2 order. All
-			// three pairs must be apart before the collinearity test with the double.Epsilon
-			// tolerance.
+			// three pairs must be apart before the collinearity test with the
+			// MathUtility.OnLineThreshold tolerance.
 			return CheckVertex( new Vector2[] { startLocation, pass1Location ,pass2Location }  ); 
 		}
 
@@ -182,7 +182,7 @@ namespace BranoFen.Windows.SelGenerator.Action
 			// 始点、通過点１、通過点２の３点が一直線上に並んでたらエラー
 			if ( MathUtility.IsOnLine3Point(
 								locationAry[CircleVertexNumber.Start], locationAry[CircleVertexNumber.Pass1],
-								locationAry[CircleVertexNumber.Pass2], double.Epsilon
+								locationAry[CircleVertexNumber.Pass2], MathUtility.OnLineThreshold
 							) ) {
 				return false;
 			}

@@ -298,9 +298,9 @@ namespace BranoFen.Windows.SelGenerator.Shape
     /// <returns>true:正常，false:3点が一直線上に並んでいる</returns>
     public static bool CalculateGeometryInfo(Vector2 startLocation, Vector2 passLocation, Vector2 endLocation, out Vector2 center, out double radius, out double startAngle, out double passAngle, out double endAngle)
     {
-      // Double.Epsilon as tolerance rejects only exactly collinear points. Nearly collinear points
-      // pass and give a very large radius.
-      if(MathUtility.IsOnLine3Point(startLocation, passLocation, endLocation, Double.Epsilon))
+      // OnLineThreshold also rejects points that lie on one line only up to the rounding of
+      // their coordinates, which would give a huge centre and radius.
+      if(MathUtility.IsOnLine3Point(startLocation, passLocation, endLocation, MathUtility.OnLineThreshold))
       {
         // On failure the out values are placeholders. The centre is the start point and everything
         // else is 0.
