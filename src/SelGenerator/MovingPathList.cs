@@ -182,7 +182,10 @@ namespace BranoFen.Windows.SelGenerator
             //-- 始点,通過点,終点から位置情報を求める
             Shape.Arc.CalculateGeometryInfo(startLocation, passLocation, endLocation, out centerLocation, out radius, out startAngle, out endAngle, out passAngle);
 
-            // The points run from the start angle to the pass angle.
+            //-- 角度を正規化
+            Shape.Arc.NormalizeAngle(ref startAngle, ref endAngle, ref passAngle);
+
+            // The points run from the normalized start angle to the normalized pass angle.
             List<Vector3> interpolationPointList = Shape.Arc.CreateInterpolationPoint(centerLocation, radius, startAngle, passAngle);
             // N interpolation points give N - 1 segments that share their endpoints. A list with
             // fewer than two points adds nothing.
